@@ -1,0 +1,61 @@
+using System;
+
+namespace VariableData
+{
+    /// <summary>
+    /// Port assignments for one module.
+    /// </summary>
+    public struct IO_SettingData
+    {
+        /// <summary>INPUT1に割り当てるSENSOR</summary>
+        public Int32 InSignal1Sensor;
+        /// <summary>INPUT2に割り当てるSENSOR</summary>
+        public Int32 InSignal2Sensor;
+
+        /// <summary>OUTPUT1に割り当てるSENSOR</summary>
+        public Int32 OutSignal1Sensor;
+        /// <summary>OUTPUT2に割り当てるSENSOR</summary>
+        public Int32 OutSignal2Sensor;
+
+        /// <summary>制御信号に割り当てるSENSOR</summary>
+        public Int32 OutCtrlSignalSensor;
+
+        /// <summary>OUTPUT ALARM CH1_Ch16の割り当て状態</summary>
+        public Int32 OutAlarmCh1_Ch16;
+        /// <summary>OUTPUT ALARM CH17_Ch24の割り当て状態</summary>
+        public Int32 OutAlarmCh17_Ch24;
+
+        /// <summary>OUTPUTのVP SELECTのCH1_Ch16の割り当て状態</summary>
+        public Int32 OutVpSelectCh1_Ch16;
+        /// <summary>OUTPUTのVP SELECTのCH17_Ch24の割り当て状態</summary>
+        public Int32 OutVpSelectCh17_Ch24;
+
+        /// <summary>INPUT1～10 のHIGH LOW割り当て状態</summary>
+        public Int32 InputHighLowPort1_Port10;
+        /// <summary>OUTPUT1～10 のHIGH LOW割り当て状態</summary>
+        public Int32 OutputHighLowPort1_Port10;
+
+        /// <summary>
+        /// Sensors and channel masks go to 0, but the high/low words go to 1, unlike the default
+        /// struct.
+        /// </summary>
+        public void Reset()
+        {
+            // Sensor assignments are cleared.
+            this.InSignal1Sensor = 0;
+            this.InSignal2Sensor = 0;
+            this.OutSignal1Sensor = 0;
+            this.OutSignal2Sensor = 0;
+            this.OutCtrlSignalSensor = 0;
+            // Alarm channel assignments are cleared.
+            this.OutAlarmCh1_Ch16 = 0;
+            this.OutAlarmCh17_Ch24 = 0;
+            // Vp select assignments are cleared.
+            this.OutVpSelectCh1_Ch16 = 0;
+            this.OutVpSelectCh17_Ch24 = 0;
+            // Port 1 to 10 high/low words are reset to 1.
+            this.InputHighLowPort1_Port10 = 1;
+            this.OutputHighLowPort1_Port10 = 1;
+        }
+    }
+}
