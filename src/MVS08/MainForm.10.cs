@@ -13,7 +13,6 @@ using System.Data.SqlTypes;
 using MsgDispClass;
 using FileClass;
 using System.Management;
-using ProgressClass;
 
 namespace MVS08
 {

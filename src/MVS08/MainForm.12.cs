@@ -4,16 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 
-using MVS08.VariableData;
-using MVS08.WaveformProc;
-using MVS08.Define;
+using Define;
 using Calculate;
-using MVS08.SocketComm;
-using MVS08.Classes;
-using MVS08.Classes.Settings.WSSetData.RLSInf;
-using MVS08.Classes.Calculator;
-using MVS08.Classes.DataWriteRead;
-using MVS08.DataGetSet;
 
 namespace MVS08
 {

@@ -3,7 +3,6 @@ namespace MVS08
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using Ower;
     using VariableData;
     using NationalInstruments.UI;                       //Graph
     using NationalInstruments.UI.WindowsForms;          //Graph
@@ -11,43 +10,11 @@ namespace MVS08
     using System.Net.Sockets;                           //Socket
     using SocketComm;                                   //Socket
     using Define;                                       //Defines
-    using SendReceiver;
     using GraphDraw.Class;
-    using SensorControl;
     using System.Threading;
 
 public partial class MainForm : Form
 {
-    //Public     
-
-
-    //AlarmSetting Array
-    public static VariableData.AlarmSettingData[,] AlarmSetting = new VariableData.AlarmSettingData[Define.CommonData.ModuleNum, Define.CommonData.MVS08SensorNum]; //static 
-
-    //Graph global array
-    public static  YAxis[] MainGraphYAxis; //static 
-    public static  YAxis[] SubGraphYAxis; //static 
-    public static WaveformPlot[] RcvSensorDataPlot; //static  
-    public static WaveformPlot[] RcvSensorDataSubPlot; //static 
-
-    //Private
-    private XAxis xAxis;
-    private Button ZeroResetBtn;
-    private Label MonitorModeLabel;
-    private TextBox ShotNumTextBox;
-    private RadioButton ManualModeRadioButton;
-    private RadioButton MaintenanceModeRadioButton;
-    private RadioButton MonitorModeRadioButton;
-    private Panel ManualModePanel;
-    private Button ManualSaveBtn;
-    private Button ManualEndBtn;
-    private Button ManualStartBtn;
-    private XAxis xAxisSub;
-    private WaveformGraph MainWaveformGraph;
-    private bool MonitorFrameDraw = false; //ﾓﾆﾀﾘﾝｸﾞ範囲罫線描画ﾌﾗｸﾞ
-
-    private int[] BaseSensorDispOnOff; // modify by 20140526
-    private int[] BaseSensorSubDispOnOff; //modify by 20140526
 
     /// <summary>
     /// 試験＞IOテストメニュー処理

@@ -6,7 +6,6 @@ using System.IO.Ports;
 using System.Management;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
-using Export;
 using NationalInstruments;
 using NationalInstruments.UI;
 using MVS08.Properties;

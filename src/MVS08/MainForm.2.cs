@@ -7,7 +7,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using MVS08.Define;
+using Define;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
 using Timer = System.Timers.Timer;

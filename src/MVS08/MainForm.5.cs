@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
-using MVS08.Define;
 using MVS08.Properties;
 
 namespace MVS08

@@ -5,20 +5,13 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
-using Ionic.Zip;
 
 using System.Management;
 
-using MVS08.IniFile;
 using System.Reflection.Emit;
 
-using BelroLin.DaqInterface;
 using Calculate.Class;
-using MVS08.DataFunction;
-using MVS08.DataFunction.Class;
 
-using SocketComm.Client;
-using SocketComm.WaveForm;
 
 using VariableData;
 using NationalInstruments.UI.XyGraphActions;
@@ -27,35 +20,6 @@ namespace MVS08
 {
     public partial class MainForm : Form
     {
-        //==========================
-        // SettingDataを共通にする
-        //==========================
-        public static SettingData MVS08Setting;
-
-        public static MeasureRec MeasureRecM1;
-        public static MeasureRec MeasureRecM2;
-        public static MeasureRec MeasureRecM3;
-
-        private System.Windows.Forms.Button WaveformEditorBtn;
-        private System.Windows.Forms.Button LoadTemplateBtn;
-        private System.Windows.Forms.Button SettingsButton;
-        private System.Windows.Forms.Button ClearBtn;
-        private System.Windows.Forms.Button ResetBtn;
-        private System.Windows.Forms.Button AbortShotBtn;
-        private System.Windows.Forms.ToolStripMenuItem LoadTemplateToolStrip;
-        private System.Windows.Forms.ToolStripMenuItem SystemToolStrip;
-        private System.Windows.Forms.ToolStripMenuItem AboutToolStrip;
-        private System.Windows.Forms.RadioButton ManualModeRadioButton;
-        private System.Windows.Forms.RadioButton MaintenanceModeRadioButton;
-
-        private System.Windows.Forms.RadioButton MonitorModeRadioButton;
-        private System.Windows.Forms.Button ManualSaveBtn;
-        private System.Windows.Forms.Button ManualEndBtn;
-        private System.Windows.Forms.Button ManualStartBtn;
-        private System.Windows.Forms.Button DisplayCngBtn;
-
-        public static WaveformPlot[,] SensorDataOverWritePlot;
-        public static WaveformPlot[,] SensorDataSubOverWritePlot;
 
         /// <summary>データ保存後、保存した波形が重なり続ける場合はプロットの削除を行う</summary>
         private void OverWriteLineClearCheck()

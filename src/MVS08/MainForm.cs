@@ -7,8 +7,6 @@ using System.Xml.Serialization;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
 
-using FormControlStream;
-using SharedMemory;
 
 namespace MVS08
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
-using MVS08.Data;
 
 namespace MVS08
 {

@@ -6,9 +6,6 @@
 
 using System;
 using System.Windows.Forms;
-using Settei.Class;
-using Grp.Class;
-using Drw.Class;
 using Calculate.Class;
 
 

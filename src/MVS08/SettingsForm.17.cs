@@ -2,13 +2,11 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using EnvironmentSettings;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
-using MVS08.DataGetSet;
+using DataGetSet;
 using ContRolEditClass;
 
-using Hardware;
 
 namespace MVS08
 {

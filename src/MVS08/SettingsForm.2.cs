@@ -6,25 +6,12 @@ using System.Linq;
 using System.Windows.Forms;
 using NationalInstruments.UI;
 
-using DefaultValue;
 using Define;
 using DataGetSet;
 using FileClass;
 using LanguageClass;
-using DayTimeInformation;
-using AccessRestriction;
-using InitSetting;
-using DateUpdate;
-using LabelEdit;
-using Sensor;
-using Path = FileClass.Path;
 
-using DigitalIn = Define.IOSetting.DigitalIn;
-using DigitalOut = Define.IOSetting.DigitalOut;
-using CurrentOutput = Define.IOSetting.CurrentOutput;
-using VoltageOutput = Define.IOSetting.VoltageOutput;
 
-using UnitChangeHistoryGridClass;
 
 namespace MVS08
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using NationalInstruments.UI;
 using System.Reflection;
 using MVS08.Class;
-using MVS08.BLL;
 using NationalInstruments.UI.WindowsForms;
 
 

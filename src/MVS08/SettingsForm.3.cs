@@ -5,9 +5,7 @@ using System.IO;
 
 
 using Chart;
-using Serial;
 using Calculate;
-using IntFunction;
 using FileClass;
 
 namespace MVS08

@@ -8,7 +8,7 @@ using Microsoft.Win32;
 using NationalInstruments;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
-using MVS08.Define;
+using Define;
 namespace MVS08
 {
 	public partial class SettingsForm : Form

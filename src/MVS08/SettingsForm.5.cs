@@ -6,121 +6,13 @@ using System.Xml.Serialization;
 
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
-using Micro.Define;
+using Define;
 using VariableData;
 
 namespace MVS08
 {
 	public partial class SettingsForm : System.Windows.Forms.Form
 	{
-		int SelectRow;
-
-		#region Winフォーム デシグナで生成されたコード 
-		internal System.Windows.Forms.TreeView SystemTreeView;
-		private System.Windows.Forms.TabControl SettingTabControl;
-		private System.Windows.Forms.Label DispSensitivityLabel;
-		private System.Windows.Forms.Label SensorChNameLabel;
-		private System.Windows.Forms.Label UseJudgeLabel;
-		private System.Windows.Forms.Label StatusLabel;
-		private System.Windows.Forms.CheckBox V_P_SwitchChkBox;
-		private System.Windows.Forms.CheckBox WaveformAllMonitorChkBox;
-		private System.Windows.Forms.CheckBox PeakSekibunValueChkBox;
-		private System.Windows.Forms.CheckBox SekibunValueMonitorChkBox;
-		private System.Windows.Forms.CheckBox MonTimePeakChkBox;
-		private System.Windows.Forms.CheckBox TukidasiMonitorChkBox;
-		private System.Windows.Forms.CheckBox TSecondsMonitorChkBox;
-		private System.Windows.Forms.CheckBox MonZone_2ChkBox;
-		private System.Windows.Forms.CheckBox MonZone_1ChkBox;
-		private System.Windows.Forms.Label VPTransferValueLabel;
-		private System.Windows.Forms.Label MonIntegPeakValueLabel;
-		private System.Windows.Forms.Label MonIntegralValueLabel;
-		private System.Windows.Forms.Label MonEjectValueLabel;
-		private System.Windows.Forms.Label MonPointValueLabel;
-		private System.Windows.Forms.Label MonZone2ValueLabel;
-		private System.Windows.Forms.Label MonZone1ValueLabel;
-		private System.Windows.Forms.CheckBox SetFormBaseWaveChkBox;
-		private System.Windows.Forms.ComboBox MonZone2MtdComBox;
-		private System.Windows.Forms.ComboBox MonZone1MtdComBox;
-		private System.Windows.Forms.NumericUpDown VPTransferNUDwn;
-		private System.Windows.Forms.NumericUpDown MonIntegPeakValMaxNUDwn;
-		private System.Windows.Forms.NumericUpDown MonIntegPeakValMinNUDwn;
-		private System.Windows.Forms.NumericUpDown MonIntegralValMaxNUDwn;
-		private System.Windows.Forms.NumericUpDown MonIntegralValMinNUDwn;
-		private System.Windows.Forms.NumericUpDown MonTimePeakTimMaxNUDwn;
-		private System.Windows.Forms.NumericUpDown MonTimePeakTimMinNUDwn;
-		private System.Windows.Forms.NumericUpDown MonEjectValMaxNUDwn;
-		private System.Windows.Forms.NumericUpDown MonEjectValMinNUDwn;
-		private System.Windows.Forms.NumericUpDown MonEjectTimMaxNUDwn;
-		private System.Windows.Forms.NumericUpDown MonEjectTimMinNUDwn;
-		private System.Windows.Forms.NumericUpDown MonPointValMaxNUDwn;
-		private System.Windows.Forms.NumericUpDown MonPointValMinNUDwn;
-		private System.Windows.Forms.NumericUpDown MonPointTimeNUDwn;
-		private System.Windows.Forms.NumericUpDown MonZone2ValMaxNUDwn;
-		private System.Windows.Forms.NumericUpDown MonZone2ValMinNUDwn;
-		private System.Windows.Forms.NumericUpDown MonZone2TimMaxNUDwn;
-		private System.Windows.Forms.NumericUpDown MonZone2TimMinNUDwn;
-		private System.Windows.Forms.NumericUpDown MonZone1ValMaxNUDwn;
-		private System.Windows.Forms.NumericUpDown MonZone1ValMinNUDwn;
-		private System.Windows.Forms.NumericUpDown MonZone1TimMaxNUDwn;
-		private System.Windows.Forms.NumericUpDown MonZone1TimMinNUDwn;
-		private System.Windows.Forms.NumericUpDown FallTimeValueNumericUpDown;
-		private System.Windows.Forms.Label FallTimeValueLabel;
-		private System.Windows.Forms.CheckBox FallTimeCheckBox;
-		private System.Windows.Forms.NumericUpDown FallStartTimeNumericUpDown;
-		private System.Windows.Forms.NumericUpDown RiseTimeValueNumericUpDown;
-		private System.Windows.Forms.Label RiseTimeValueLabel;
-		private System.Windows.Forms.CheckBox RiseTimeCheckBox;
-		private System.Windows.Forms.NumericUpDown RiseStartTimeNumericUpDown;
-		private System.Windows.Forms.NumericUpDown AvgEndValueNumericUpDown;
-		private System.Windows.Forms.NumericUpDown AvgStartValueNumericUpDown;
-		private System.Windows.Forms.Label AvgValueLabel;
-		private System.Windows.Forms.CheckBox AvgCheckBox;
-		private System.Windows.Forms.NumericUpDown SectionAvgEndValueNumericUpDownnumericUpDown;
-		private System.Windows.Forms.NumericUpDown SectionAvgStartValueNumericUpDownnumericUpDown;
-		private System.Windows.Forms.Label SectionAvgValueLabel;
-		private System.Windows.Forms.NumericUpDown SectionAvgEndTimeNumericUpDown;
-		private System.Windows.Forms.CheckBox SectionAvgCheckBox;
-		private System.Windows.Forms.NumericUpDown SectionAvgStartTimeNumericUpDown;
-		private System.Windows.Forms.NumericUpDown SectionSekibunEndValueNumericUpDown;
-		private System.Windows.Forms.NumericUpDown SectionSekibunStartValueNumericUpDown;
-		private System.Windows.Forms.Label SectionSekibunValueLabel;
-		private System.Windows.Forms.NumericUpDown SectionSekibunEndTimeNumericUpDown;
-		private System.Windows.Forms.CheckBox SectionSekibunCheckBox;
-		private System.Windows.Forms.NumericUpDown SectionSekibunStartTimeNumericUpDown;
-		private XAxis xAxis;
-		private YAxis yAxis;
-		private System.Windows.Forms.NumericUpDown RiseEndTimeNumericUpDown;
-		private System.Windows.Forms.NumericUpDown FallEndTimeNumericUpDown;
-		#endregion
-
-		string ValueStr;
-		/// <summary>
-		/// Unit information for the sensors being edited. It is passed to every unit lookup so that
-		/// labels and axes follow unsaved edits.
-		/// </summary>
-		int[] EditSensorUnitInf;
-
-		VariableData.SettingData MVS08SettingEdit;
-		/// <summary>
-		/// The edit copies are indexed [module, sensor] using the same indices taken from the tree
-		/// positions.
-		/// </summary>
-		VariableData.AlarmSettingData[,] AlarmSettingEdit;
-
-		/// <summary>
-		/// Module Index
-		/// </summary>
-		int SelectModuleIdx;     
-
-		/// <summary>
-		/// Sensor Index
-		/// </summary>
-		int SelectSensorIdx;     
-
-		ArrayList SensorSensitivitySymbolList;
-
-		int FinalSelectModuleIdx;		//最終選択のMID
-		int FinalSelectSensorIdx;		//最終選択のSID
 
 		#region センサ名称取得をstringで取得
 		/// <summary>

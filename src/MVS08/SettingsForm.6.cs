@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
 using System.Resources;
-using LanguageClass = MVS08.LanguageResources;
 using System.Management;
 //MixConn2用
-using MixConn;
 using System.Linq;
 //調査用
 

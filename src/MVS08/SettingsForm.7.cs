@@ -1,5 +1,4 @@
 using DataGetSet;
-using ErrMessage;
 using FileClass;
 using System;
 using System.IO.Ports;

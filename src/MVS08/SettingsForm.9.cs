@@ -6,14 +6,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Management;
 
-using MVS08.ContRolEditClass;
-using MVS08.DataGetSetClass;
-using MVS08.DataSetClass;
-using MVS08.LanguageClass;
-using MVS08.FtpClass;
-using MVS08.DataCreateClass;
-using MVS08.DataSetClass;
-using MVS08.DrawingClass;
+using ContRolEditClass;
 
 namespace MVS08
 {

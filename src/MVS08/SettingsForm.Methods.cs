@@ -1,8 +1,6 @@
-using MDSharedLib.Controls;
 using System;
 using System.Windows.Forms;
 using NationalInstruments.UI.WindowsForms;
-using MDSharedLib;
 using DataGetSet;
 
 namespace MVS08

@@ -3,9 +3,6 @@
   namespace MVS08
   {
       using System.Windows.Forms;
-      using MVS08.Define;
-      using MVS08.Logging;
-      using MVS08.Module;
       /// <summary>
       /// UPP01用 設定画面
       /// </summary>

@@ -4,8 +4,6 @@
   {
       using System.Drawing;
       using System.Windows.Forms;
-      using MVS08.Logging;
-      using MVS08.Module;
   partial class VerInfoForm
   {
               /// <summary>

@@ -4,9 +4,7 @@
   {
       using System.Drawing;
       using System.Windows.Forms;
-      using MVS08.Logging;
-      using MVS08.Module;
-      using MVS08.Define;
+      using Define;
   public partial class VerInfoForm : Form
   {
       public VerInfoForm()
