@@ -13,7 +13,7 @@ namespace ArrayClass
         /// <param name="SetTbl">対象配列</param>
         /// <param name="CnvCsvStr">配列へ変換する文字</param>
         /// <param name="DefData">変換不可データへ書き込むデフォルト値</param>
-        public static void CsvStrIntArrayCnvSet(ref int[] SetTbl, string CnvCsvStr, int DefData)
+        public static void CsvStrIntArrayCnvSet(ref int[] SetTbl, string CnvCsvStr, int DefData = 0)
         {
             // The text is split only on ',' with no quoting, so a field containing a comma splits
             // in two, and surrounding spaces are handed straight to TryParse.
@@ -37,7 +37,7 @@ namespace ArrayClass
         /// <param name="SetTbl">対象配列</param>
         /// <param name="CnvCsvStr">配列へ変換する文字</param>
         /// <param name="DefData">変換不可データへ書き込むデフォルト値</param>
-        public static void CsvStrDoubleArrayCnvSet(ref double[] SetTbl, string CnvCsvStr, double DefData)
+        public static void CsvStrDoubleArrayCnvSet(ref double[] SetTbl, string CnvCsvStr, double DefData = 0)
         {
             // The split is the same as in the int version, with no quoting and no trimming.
             string[] CnvCsvStrTbl = CnvCsvStr.Split(',');

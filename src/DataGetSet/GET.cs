@@ -37,10 +37,20 @@ namespace DataGetSet
         public static int OsLoCaleID()
         {
             string lang = "";
-            // 1033 is returned when WMI yields no instances or no parsable OSLanguage.
+            // 1033 is returned when WMI yields no instances or no parsable OSLanguage, or where
+            // there is no WMI (Mono).
             int intLang = 1033;
-            ManagementClass mc = new ManagementClass("Win32_OperatingSystem");
-            ManagementObjectCollection moc = mc.GetInstances();
+            ManagementClass mc;
+            ManagementObjectCollection moc;
+            try
+            {
+                mc = new ManagementClass("Win32_OperatingSystem");
+                moc = mc.GetInstances();
+            }
+            catch (NotImplementedException)
+            {
+                return intLang;
+            }
             foreach (ManagementObject mo in moc)
             {
                 try

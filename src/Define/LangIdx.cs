@@ -9,8 +9,8 @@ namespace Define
     {
         public const int ENG = 1;   //英語
         public const int JPN = 2;   //日本語
-        public const int CHN1 = 3;  //簡体字
-        public const int CHN2 = 4;  //繁体字
+        public const int CHN1 = 3;  //繁体字
+        public const int CHN2 = 4;  //簡体字
         public const int KOR = 5;   //韓国語
     }
     #endregion

@@ -9,27 +9,27 @@ namespace Define
         /// <summary>
         /// 英語メッセージリスト
         /// </summary>
-        public static MessageData MessageEng = null;
+        public static MessageData MessageEng;
 
         /// <summary>
         /// 日本語メッセージリスト
         /// </summary>
-        public static MessageData MessageJpn = null;
+        public static MessageData MessageJpn;
 
         /// <summary>
         /// 中国語(旧)メッセージリスト
         /// </summary>
-        public static MessageData MessageChn1 = null;
+        public static MessageData MessageChn1;
 
         /// <summary>
         /// 中国語(新)メッセージリスト
         /// </summary>
-        public static MessageData MessageChn2 = null;
+        public static MessageData MessageChn2;
 
         /// <summary>
         /// 韓国語メッセージリスト
         /// </summary>
-        public static MessageData MessageKor = null;
+        public static MessageData MessageKor;
     }
 
     /// <summary>

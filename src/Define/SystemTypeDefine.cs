@@ -295,4 +295,41 @@ namespace Define
 
         }
     }
+    /// <summary>
+    /// チャンネル反映画面のチェック状態（ChReflectFormData.ChkCh の値、未チェックは0）
+    /// </summary>
+    public class CheckEditKind
+    {
+        public const int KIND_CHECK_ON = 1;
+    }
+    /// <summary>
+    /// CHビットワード操作用の定数
+    /// </summary>
+    public class ConstMvs08
+    {
+        public class Bit
+        {
+            /// <summary>
+            /// 全ビットOFFのワード
+            /// </summary>
+            public const int B0 = 0;
+        }
+        public class Vp
+        {
+            /// <summary>
+            /// 次のCHのビットへ進めるシフト量
+            /// </summary>
+            public const int BitShift = 1;
+        }
+    }
+    /// <summary>
+    /// 言語に依らないリストデータ
+    /// </summary>
+    public class ListData
+    {
+        /// <summary>
+        /// UPI01センサ感度記号（センサ感度記号と同じ "A"～"Z"）
+        /// </summary>
+        public static string[] SensorUPI01SensitivitySymbolList = LanguageClass.SettingsFormClass.SettingsFormTextJpn.SensorSensitivitySymbolList;
+    }
 }

@@ -60,7 +60,7 @@ namespace FileClass
 				if (MVS08Data.ManualMode == 5) return -2;
 			}
 
-			DirName = Path.GetDirectoryName(FileName);
+			DirName = System.IO.Path.GetDirectoryName(FileName);
 			if (!Directory.Exists(DirName))
 			{
 				try
@@ -216,7 +216,7 @@ namespace FileClass
 			int iData;
 			int SensorNo = 0;	//Module1ならSensor1、Module2ならSensor9
 
-			if (DataTbl.Length != (DataIndex.nCH + 1)) return -1;
+			if (DataTbl.Length != (Define.MVS08SystemInf.ModuleSensorNum + 1)) return -1;
 
 			switch (ModuleNo)
 			{
@@ -233,7 +233,7 @@ namespace FileClass
 					return -1;
 			}
 
-			for (iCnt = 1; iCnt <= DataIndex.nCH; iCnt++)
+			for (iCnt = 1; iCnt <= Define.MVS08SystemInf.ModuleSensorNum; iCnt++)
 			{
 				if (int.TryParse(DataTbl[iCnt], out iData) == false)
 				{
@@ -252,7 +252,7 @@ namespace FileClass
 			int iData;
 			int SensorNo = 0;	//Module1ならSensor1、Module2ならSensor9
 
-			if (DataTbl.Length != (DataIndex.nCH + 1)) return -1;
+			if (DataTbl.Length != (Define.MVS08SystemInf.ModuleSensorNum + 1)) return -1;
 
 			switch (ModuleNo)
 			{
@@ -269,7 +269,7 @@ namespace FileClass
 					return -1;
 			}
 
-			for (iCnt = 1; iCnt <= DataIndex.nCH; iCnt++)
+			for (iCnt = 1; iCnt <= Define.MVS08SystemInf.ModuleSensorNum; iCnt++)
 			{
 				if (int.TryParse(DataTbl[iCnt], out iData) == false)
 				{
@@ -288,7 +288,7 @@ namespace FileClass
 			int iData;
 			int SensorNo = 0;	//Module1ならSensor1、Module2ならSensor9
 
-			if (DataTbl.Length != (DataIndex.nCH + 1)) return -1;
+			if (DataTbl.Length != (Define.MVS08SystemInf.ModuleSensorNum + 1)) return -1;
 
 			switch (ModuleNo)
 			{
@@ -305,7 +305,7 @@ namespace FileClass
 					return -1;
 			}
 
-			for (iCnt = 1; iCnt <= DataIndex.nCH; iCnt++)
+			for (iCnt = 1; iCnt <= Define.MVS08SystemInf.ModuleSensorNum; iCnt++)
 			{
 				if (int.TryParse(DataTbl[iCnt], out iData) == false)
 				{
@@ -324,7 +324,7 @@ namespace FileClass
 			int iData;
 			int SensorNo = 0;	//Module1ならSensor1、Module2ならSensor9
 
-			if (DataTbl.Length != (DataIndex.nCH + 1)) return -1;
+			if (DataTbl.Length != (Define.MVS08SystemInf.ModuleSensorNum + 1)) return -1;
 
 			switch (ModuleNo)
 			{
@@ -341,7 +341,7 @@ namespace FileClass
 					return -1;
 			}
 
-			for (iCnt = 1; iCnt <= DataIndex.nCH; iCnt++)
+			for (iCnt = 1; iCnt <= Define.MVS08SystemInf.ModuleSensorNum; iCnt++)
 			{
 				if (int.TryParse(DataTbl[iCnt], out iData) == false)
 				{
@@ -360,7 +360,7 @@ namespace FileClass
 			int iData;
 			int SensorNo = 0;	//Module1ならSensor1、Module2ならSensor9
 
-			if (DataTbl.Length != (DataIndex.nCH + 1)) return -1;
+			if (DataTbl.Length != (Define.MVS08SystemInf.ModuleSensorNum + 1)) return -1;
 
 			switch (ModuleNo)
 			{
@@ -377,7 +377,7 @@ namespace FileClass
 					return -1;
 			}
 
-			for (iCnt = 1; iCnt <= DataIndex.nCH; iCnt++)
+			for (iCnt = 1; iCnt <= Define.MVS08SystemInf.ModuleSensorNum; iCnt++)
 			{
 				if (int.TryParse(DataTbl[iCnt], out iData) == false)
 				{
@@ -400,7 +400,7 @@ namespace FileClass
 			double dData;
 			int SensorNo = 0;	//Module1ならSensor1、Module2ならSensor9
 
-			if (DataTbl.Length != (DataIndex.nCH + 1)) return -1;
+			if (DataTbl.Length != (Define.MVS08SystemInf.ModuleSensorNum + 1)) return -1;
 
 			switch (ModuleNo)
 			{
@@ -417,7 +417,7 @@ namespace FileClass
 					return -1;
 			}
 
-			for (iCnt = 1; iCnt <= DataIndex.nCH; iCnt++)
+			for (iCnt = 1; iCnt <= Define.MVS08SystemInf.ModuleSensorNum; iCnt++)
 			{
 				if (double.TryParse(DataTbl[iCnt], out dData) == false)
 				{
@@ -439,7 +439,7 @@ namespace FileClass
 			double dData;
 			int SensorNo = 0;	//Module1ならSensor1、Module2ならSensor9
 
-			if (DataTbl.Length != (DataIndex.nCH + 1)) return -1;
+			if (DataTbl.Length != (Define.MVS08SystemInf.ModuleSensorNum + 1)) return -1;
 
 			switch (ModuleNo)
 			{
@@ -456,7 +456,7 @@ namespace FileClass
 					return -1;
 			}
 
-			for (iCnt = 1; iCnt <= DataIndex.nCH; iCnt++)
+			for (iCnt = 1; iCnt <= Define.MVS08SystemInf.ModuleSensorNum; iCnt++)
 			{
 				if (double.TryParse(DataTbl[iCnt], out dData) == false)
 				{
@@ -475,7 +475,7 @@ namespace FileClass
 			int iData;
 			int SensorNo = 0;	//Module1ならSensor1、Module2ならSensor9
 
-			if (DataTbl.Length != (DataIndex.nCH + 1)) return -1;
+			if (DataTbl.Length != (Define.MVS08SystemInf.ModuleSensorNum + 1)) return -1;
 
 			switch (ModuleNo)
 			{
@@ -492,7 +492,7 @@ namespace FileClass
 					return -1;
 			}
 
-			for (iCnt = 1; iCnt <= DataIndex.nCH; iCnt++)
+			for (iCnt = 1; iCnt <= Define.MVS08SystemInf.ModuleSensorNum; iCnt++)
 			{
 				if (int.TryParse(DataTbl[iCnt], out iData) == false)
 				{
@@ -511,7 +511,7 @@ namespace FileClass
 			int iData;
 			int SensorNo = 0;	//Module1ならSensor1、Module2ならSensor9
 
-			if (DataTbl.Length != (DataIndex.nCH + 1)) return -1;
+			if (DataTbl.Length != (Define.MVS08SystemInf.ModuleSensorNum + 1)) return -1;
 
 			switch (ModuleNo)
 			{
@@ -528,7 +528,7 @@ namespace FileClass
 					return -1;
 			}
 
-			for (iCnt = 1; iCnt <= DataIndex.nCH; iCnt++)
+			for (iCnt = 1; iCnt <= Define.MVS08SystemInf.ModuleSensorNum; iCnt++)
 			{
 				if (int.TryParse(DataTbl[iCnt], out iData) == false)
 				{
@@ -547,7 +547,7 @@ namespace FileClass
 			int iData;
 			int SensorNo = 0;	//Module1ならSensor1、Module2ならSensor9
 
-			if (DataTbl.Length != (DataIndex.nCH + 1)) return -1;
+			if (DataTbl.Length != (Define.MVS08SystemInf.ModuleSensorNum + 1)) return -1;
 
 			switch (ModuleNo)
 			{
@@ -564,7 +564,7 @@ namespace FileClass
 					return -1;
 			}
 
-			for (iCnt = 1; iCnt <= DataIndex.nCH; iCnt++)
+			for (iCnt = 1; iCnt <= Define.MVS08SystemInf.ModuleSensorNum; iCnt++)
 			{
 				if (int.TryParse(DataTbl[iCnt], out iData) == false)
 				{
@@ -583,7 +583,7 @@ namespace FileClass
 			int iData;
 			int SensorNo = 0;	//Module1ならSensor1、Module2ならSensor9
 
-			if (DataTbl.Length != (DataIndex.nCH + 1)) return -1;
+			if (DataTbl.Length != (Define.MVS08SystemInf.ModuleSensorNum + 1)) return -1;
 
 			switch (ModuleNo)
 			{
@@ -600,7 +600,7 @@ namespace FileClass
 					return -1;
 			}
 
-			for (iCnt = 1; iCnt <= DataIndex.nCH; iCnt++)
+			for (iCnt = 1; iCnt <= Define.MVS08SystemInf.ModuleSensorNum; iCnt++)
 			{
 				if (int.TryParse(DataTbl[iCnt], out iData) == false)
 				{
@@ -636,7 +636,7 @@ namespace FileClass
 					break;
 			}
 
-			for (iTmp = 0; iTmp < DataIndex.nCH; iTmp++)
+			for (iTmp = 0; iTmp < Define.MVS08SystemInf.ModuleSensorNum; iTmp++)
 			{
 				UnitIdxAllTbl[SensorNo] = UnitIdxTbl[iTmp];
 				SensorNo++;
@@ -667,7 +667,7 @@ namespace FileClass
 
 			string lines;
 			string[] dataarr;
-			int[] UnitIdxTbl = new int[DataIndex.nCH];
+			int[] UnitIdxTbl = new int[Define.MVS08SystemInf.ModuleSensorNum];
 			System.Collections.Generic.List<System.Collections.Generic.List<double>> SensorDataM1tmp = new System.Collections.Generic.List<System.Collections.Generic.List<double>>();
 			System.Collections.Generic.List<System.Collections.Generic.List<double>> SensorDataM2tmp = new System.Collections.Generic.List<System.Collections.Generic.List<double>>();
 			System.Collections.Generic.List<System.Collections.Generic.List<double>> SensorDataM3tmp = new System.Collections.Generic.List<System.Collections.Generic.List<double>>();
@@ -1019,7 +1019,7 @@ namespace FileClass
 
 			// Each row gets exactly nCH values with commas only between them, so after the label a
 			// split gives nCH + 1 fields, which is the count the Set methods check.
-			for (iTmp = 0; iTmp < DataIndex.nCH; iTmp++)
+			for (iTmp = 0; iTmp < Define.MVS08SystemInf.ModuleSensorNum; iTmp++)
 			{
 				iMain = DataGetSet.GET.SensorUnitIdx(ModuleNo - 1, iTmp, VariableData.MVS08Data.SensorUnitInf, false);
 				output2 += VariableData.WaveformData.SensorUnitCaption2[iMain];
@@ -1035,7 +1035,7 @@ namespace FileClass
 				output12 += MonitoringWaveSettingTbl[SensorNo].UpperAllowedTimeMsec;
 				output13 += MonitoringWaveSettingTbl[SensorNo].DownAllowedTimeMsec;
 
-				if (iTmp < (DataIndex.nCH - 1))	//末尾以外は後ろにカンマを付ける
+				if (iTmp < (Define.MVS08SystemInf.ModuleSensorNum - 1))	//末尾以外は後ろにカンマを付ける
 				{
 					output2 += ",";
 					output3 += ",";
@@ -1323,12 +1323,12 @@ namespace FileClass
 			int iMain = 0;
 			int ModuleCnt = 0;
 
-			for (iTmp = 0; iTmp < DataIndex.nCH; iTmp++)
+			for (iTmp = 0; iTmp < Define.MVS08SystemInf.ModuleSensorNum; iTmp++)
 			{
 				iMain = DataGetSet.GET.SensorUnitIdx(ModuleNo - 1, iTmp, VariableData.MVS08Data.SensorUnitInf, false);
 				output2 += VariableData.WaveformData.SensorUnitCaption2[iMain];
 
-				if (iTmp < (DataIndex.nCH - 1))	//末尾以外は後ろにカンマを付ける
+				if (iTmp < (Define.MVS08SystemInf.ModuleSensorNum - 1))	//末尾以外は後ろにカンマを付ける
 				{
 					output2 += ",";
 				}
@@ -1467,13 +1467,13 @@ namespace FileClass
 			int iCnt = 0;
 			int ModuleCnt = 0;
 
-			for (iCnt = 0; iCnt < DataIndex.nCH; iCnt++)
+			for (iCnt = 0; iCnt < Define.MVS08SystemInf.ModuleSensorNum; iCnt++)
 			{
 				iTMPSensorUnit = DataGetSet.GET.SensorUnitIdx(ModuleNo - 1, iCnt, VariableData.MVS08Data.SensorUnitInf, false);
 				output2 += VariableData.WaveformData.SensorUnitCaption2[iTMPSensorUnit];
 
 				//末尾以外は後ろにカンマを付ける
-				if (iCnt < (DataIndex.nCH - 1))
+				if (iCnt < (Define.MVS08SystemInf.ModuleSensorNum - 1))
 				{
 					output2 += ",";
 				}

@@ -47,7 +47,7 @@ namespace MVS08
             }
 
             // 縦軸線 0位置 色設定
-            DataGetSet.DataGetSet.SET.YAxisXAxisGridMainGridColorSet(xAxis);
+            DataGetSet.SET.YAxisXAxisGridMainGridColorSet(xAxis);
         }
 
         private void CtrlInitProc()

@@ -632,9 +632,9 @@ public partial class MainForm : Form
         // sensor 0 is index 8; it is advanced at the end of each inner pass regardless of which
         // flags are set, keeping it aligned with the display on/off arrays.
         int SensorNo = 0;
-        for (int ModuleIdx = 0; ModuleIdx < Define.CommonData.ModuleNum; ++ModuleIdx)
+        for (int ModuleIdx = 0; ModuleIdx < Define.MVS08SystemInf.ModuleAllNum; ++ModuleIdx)
         {
-            for (int SensorIdx = 0; SensorIdx < Define.CommonData.MVS08SensorNum; ++SensorIdx)
+            for (int SensorIdx = 0; SensorIdx < Define.MVS08SystemInf.ModuleSensorNum; ++SensorIdx)
             {
                 //1系統計測範囲罫線描画
                 if (DataGetSet.GET.FlgOnOff(MainForm.AlarmSetting[ModuleIdx, SensorIdx].CheckFlg, 1) == true)

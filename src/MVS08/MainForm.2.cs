@@ -309,20 +309,20 @@ namespace MVS08
 
             // 設定情報　使用ファイル
             VariableData.ModuleSetting.UseSettingIdx = Properties.Settings.Default.UseSettingIdx;
-            VariableData.ModuleSetting.SettingFileData[(int)Consts.eModuleNo.M1].SettingFileName = new List<string>();
-            VariableData.ModuleSetting.SettingFileData[(int)Consts.eModuleNo.M2].SettingFileName = new List<string>();
-            VariableData.ModuleSetting.SettingFileData[(int)Consts.eModuleNo.M3].SettingFileName = new List<string>();
+            VariableData.ModuleSetting.SettingFileData[(int)Define.SensorIdx.MODULE1].SettingFileName = new List<string>();
+            VariableData.ModuleSetting.SettingFileData[(int)Define.SensorIdx.MODULE2].SettingFileName = new List<string>();
+            VariableData.ModuleSetting.SettingFileData[(int)Define.SensorIdx.MODULE3].SettingFileName = new List<string>();
 
-            DataGetSet.SET.SettingFileNameAdd((int)Consts.eModuleNo.M1, "Settings01.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Consts.eModuleNo.M1, "Settings02.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Consts.eModuleNo.M1, "Settings03.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Consts.eModuleNo.M1, "Settings04.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Consts.eModuleNo.M1, "Settings05.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Consts.eModuleNo.M1, "Settings06.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Consts.eModuleNo.M1, "Settings07.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Consts.eModuleNo.M1, "Settings08.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Consts.eModuleNo.M1, "Settings09.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Consts.eModuleNo.M1, "Settings10.XML");
+            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings01.XML");
+            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings02.XML");
+            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings03.XML");
+            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings04.XML");
+            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings05.XML");
+            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings06.XML");
+            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings07.XML");
+            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings08.XML");
+            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings09.XML");
+            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings10.XML");
 
             // Each of the 10 setting files that passes the check is loaded into its own slot. Only
             // the file whose index equals UseSettingIdx is also loaded into the active settings.
@@ -341,7 +341,7 @@ namespace MVS08
                     DataGetSet.SET.IO_SettingCopy(ReadIO_PortSetting, ref VariableData.ModuleSetting.MVS08IO_PortSetting, idx);
                     DataGetSet.SET.AlarmSettingCopy(ReadAlarmSetting, ref VariableData.ModuleSetting.MVS08AlarmSetting, idx);
 
-                    DataGetSet.SET.SettingFileNameSet((int)Consts.eModuleNo.M1, idx, Path.GetFileName(sFileName));
+                    DataGetSet.SET.SettingFileNameSet((int)Define.SensorIdx.MODULE1, idx, Path.GetFileName(sFileName));
                     if (VariableData.ModuleSetting.UseSettingIdx == idx)
                     {
                         FileClass.XmlFile.SettingDataRead(sFileName, ref MVS08Setting, ref IO_PortSetting, ref AlarmSetting);
@@ -813,16 +813,16 @@ namespace MVS08
         /// </summary>
         void MainTimerEvent(Object sender, System.Timers.ElapsedEventArgs e)
         {
-            if (VariableData.FLG.WaveformDispModeFlg == (int)Consts.eWaveformDispMode.SINGLE ||
-                VariableData.FLG.WaveformDispModeFlg == (int)Consts.eWaveformDispMode.MULTI)
+            if (VariableData.FLG.WaveformDispModeFlg == (int)Define.WaveformDispMode.CURSOR_TOOL ||
+                VariableData.FLG.WaveformDispModeFlg == (int)Define.WaveformDispMode.INTERGRAL_CURSOR)
             {
                 // When the mouse is outside the main graph, the cursor is hidden only if the sub
                 // graph is not shown or the mouse is also outside the sub graph. This keeps a
                 // cursor that is in use on the other graph.
                 if (!ContRolEditClass.ContRol.ContainsMouseCursor(MainWaveformGraph))
                 {
-                    if (VariableData.FLG.WaveformSubDispModeFlg != (int)Consts.eWaveformDispMode.SINGLE &&
-                        VariableData.FLG.WaveformSubDispModeFlg != (int)Consts.eWaveformDispMode.MULTI)
+                    if (VariableData.FLG.WaveformSubDispModeFlg != (int)Define.WaveformDispMode.CURSOR_TOOL &&
+                        VariableData.FLG.WaveformSubDispModeFlg != (int)Define.WaveformDispMode.INTERGRAL_CURSOR)
                     {
                         // サブグラフ非表示時は、Cursorを非表示化する。
                         xyCursor.Visible = false;
@@ -850,15 +850,15 @@ namespace MVS08
                     }
                 }
             }
-            if (VariableData.FLG.WaveformSubDispModeFlg == (int)Consts.eWaveformDispMode.SINGLE ||
-                VariableData.FLG.WaveformSubDispModeFlg == (int)Consts.eWaveformDispMode.MULTI)
+            if (VariableData.FLG.WaveformSubDispModeFlg == (int)Define.WaveformDispMode.CURSOR_TOOL ||
+                VariableData.FLG.WaveformSubDispModeFlg == (int)Define.WaveformDispMode.INTERGRAL_CURSOR)
             {
                 // Mirror of the main-graph check, with the roles of the main and sub graphs
                 // swapped.
                 if (!ContRolEditClass.ContRol.ContainsMouseCursor(SubWaveformGraph))
                 {
-                    if (VariableData.FLG.WaveformDispModeFlg != (int)Consts.eWaveformDispMode.SINGLE &&
-                        VariableData.FLG.WaveformDispModeFlg != (int)Consts.eWaveformDispMode.MULTI)
+                    if (VariableData.FLG.WaveformDispModeFlg != (int)Define.WaveformDispMode.CURSOR_TOOL &&
+                        VariableData.FLG.WaveformDispModeFlg != (int)Define.WaveformDispMode.INTERGRAL_CURSOR)
                     {
                         // 本グラフ非表示時は、Cursorを非表示化する。
                         xyCursor2.Visible = false;

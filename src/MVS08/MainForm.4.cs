@@ -25,7 +25,7 @@ namespace MVS08
                 // out of another keeps the previously chosen language's text when the user
                 // switches to the language that omits it, so new strings have to be added to all
                 // five cases.
-                case (int)VariableData.AppSet.LanguageKind.ENGLISH:
+                case (int)Define.LangIdx.ENG:
                     //Define.cs
                     Define.AppSetDefine.Time = "Time";
                     Define.AppSetDefine.Err = "ERR";
@@ -202,7 +202,7 @@ namespace MVS08
 
                 // Japanese case. It assigns the same members in the same order as the English
                 // case, so the language blocks can be compared line by line.
-                case (int)VariableData.AppSet.LanguageKind.JAPANESE:
+                case (int)Define.LangIdx.JPN:
                     //Define.cs
                     Define.AppSetDefine.Time = "時間";
                     Define.AppSetDefine.Err = "エラー";
@@ -362,7 +362,7 @@ namespace MVS08
                     ContRolEditClass.BtnEdit.SetMenuStrip(ref SoftwareVersionToolStrip, "バージョン情報...");		//Version Info.
                     break;
                 // Traditional Chinese case. It assigns the same members as the other cases.
-                case (int)VariableData.AppSet.LanguageKind.CHINESE_TR:
+                case (int)Define.LangIdx.CHN1:
                     //Define.cs
                     Define.AppSetDefine.Time = "時間";
                     Define.AppSetDefine.Err = "錯誤";
@@ -518,7 +518,7 @@ namespace MVS08
                     ContRolEditClass.BtnEdit.SetMenuStrip(ref SoftwareVersionToolStrip, "版本資訊...");		//Version Info.
                     break;
                 // Simplified Chinese case. It assigns the same members as the other cases.
-                case (int)VariableData.AppSet.LanguageKind.CHINESE_SM:
+                case (int)Define.LangIdx.CHN2:
                     //Define.cs
                     Define.AppSetDefine.Time = "时间";
                     Define.AppSetDefine.Err = "错误";
@@ -676,7 +676,7 @@ namespace MVS08
                     ContRolEditClass.BtnEdit.SetMenuStrip(ref SoftwareVersionToolStrip, "版本信息...");		//Version Info.
                     break;
                 // Korean case. It assigns the same members as the other cases.
-                case (int)VariableData.AppSet.LanguageKind.KOREAN:
+                case (int)Define.LangIdx.KOR:
                     //Define.cs
                     Define.AppSetDefine.Time = "시간";
                     Define.AppSetDefine.Err = "오류";

@@ -151,80 +151,80 @@ namespace MVS08
                 switch (Properties.Settings.Default.LanguageSelectIdx)
                 {
                     //英語
-                    case Define.CommonData.LANGUAGE_ENG:
+                    case Define.LangIdx.ENG:
                         switch (SelectModuleIdx)
                         {
                             //1台目
-                            case Define.CommonData.SwitchMachineName.I:
+                            case Define.SensorIdx.MODULE1:
                                 IO_SettingOutSignal1List.AddRange(LanguageClass.SettingsFormClass.SettingsFormTextEng.IO_SettingOutSignal1);
                                 break;
                             //2・3台目
-                            case Define.CommonData.SwitchMachineName.II:
-                            case Define.CommonData.SwitchMachineName.III:
+                            case Define.SensorIdx.MODULE2:
+                            case Define.SensorIdx.MODULE3:
                                 IO_SettingOutSignal1List.AddRange(LanguageClass.SettingsFormClass.SettingsFormTextEng.IO_SettingOutSignal1_WithoutMod1);
                                 VariableData.FLG.UseIdx_MODULE1_OutSignal1 = false;
                                 break;
                         }
                         break;
                     //日本語
-                    case Define.CommonData.LANGUAGE_JPN:
+                    case Define.LangIdx.JPN:
                         switch (SelectModuleIdx)
                         {
                             //1台目
-                            case Define.CommonData.SwitchMachineName.I:
+                            case Define.SensorIdx.MODULE1:
                                 IO_SettingOutSignal1List.AddRange(LanguageClass.SettingsFormClass.SettingsFormTextJpn.IO_SettingOutSignal1);
                                 break;
                             //2・3台目
-                            case Define.CommonData.SwitchMachineName.II:
-                            case Define.CommonData.SwitchMachineName.III:
+                            case Define.SensorIdx.MODULE2:
+                            case Define.SensorIdx.MODULE3:
                                 IO_SettingOutSignal1List.AddRange(LanguageClass.SettingsFormClass.SettingsFormTextJpn.IO_SettingOutSignal1_WithoutMod1);
                                 VariableData.FLG.UseIdx_MODULE1_OutSignal1 = false;
                                 break;
                         }
                         break;
                     //中国(繁体)
-                    case Define.CommonData.LANGUAGE_CHN1:
+                    case Define.LangIdx.CHN1:
                         switch (SelectModuleIdx)
                         {
                             //1台目
-                            case Define.CommonData.SwitchMachineName.I:
+                            case Define.SensorIdx.MODULE1:
                                 IO_SettingOutSignal1List.AddRange(LanguageClass.SettingsFormClass.SettingsFormTextChn1.IO_SettingOutSignal1);
                                 break;
                             //2・3台目
-                            case Define.CommonData.SwitchMachineName.II:
-                            case Define.CommonData.SwitchMachineName.III:
+                            case Define.SensorIdx.MODULE2:
+                            case Define.SensorIdx.MODULE3:
                                 IO_SettingOutSignal1List.AddRange(LanguageClass.SettingsFormClass.SettingsFormTextChn1.IO_SettingOutSignal1_WithoutMod1);
                                 VariableData.FLG.UseIdx_MODULE1_OutSignal1 = false;
                                 break;
                         }
                         break;
                     //中国(简体)
-                    case Define.CommonData.LANGUAGE_CHN2:
+                    case Define.LangIdx.CHN2:
                         switch (SelectModuleIdx)
                         {
                             //1台目
-                            case Define.CommonData.SwitchMachineName.I:
+                            case Define.SensorIdx.MODULE1:
                                 IO_SettingOutSignal1List.AddRange(LanguageClass.SettingsFormClass.SettingsFormTextChn2.IO_SettingOutSignal1);
                                 break;
                             //2・3台目
-                            case Define.CommonData.SwitchMachineName.II:
-                            case Define.CommonData.SwitchMachineName.III:
+                            case Define.SensorIdx.MODULE2:
+                            case Define.SensorIdx.MODULE3:
                                 IO_SettingOutSignal1List.AddRange(LanguageClass.SettingsFormClass.SettingsFormTextChn2.IO_SettingOutSignal1_WithoutMod1);
                                 VariableData.FLG.UseIdx_MODULE1_OutSignal1 = false;
                                 break;
                         }
                         break;
                     //韓国
-                    case Define.CommonData.LANGUAGE_KOR:
+                    case Define.LangIdx.KOR:
                         switch (SelectModuleIdx)
                         {
                             //1台目
-                            case Define.CommonData.SwitchMachineName.I:
+                            case Define.SensorIdx.MODULE1:
                                 IO_SettingOutSignal1List.AddRange(LanguageClass.SettingsFormClass.SettingsFormTextKor.IO_SettingOutSignal1);
                                 break;
                             //2・3台目
-                            case Define.CommonData.SwitchMachineName.II:
-                            case Define.CommonData.SwitchMachineName.III:
+                            case Define.SensorIdx.MODULE2:
+                            case Define.SensorIdx.MODULE3:
                                 IO_SettingOutSignal1List.AddRange(LanguageClass.SettingsFormClass.SettingsFormTextKor.IO_SettingOutSignal1_WithoutMod1);
                                 VariableData.FLG.UseIdx_MODULE1_OutSignal1 = false;
                                 break;
@@ -235,12 +235,12 @@ namespace MVS08
                         switch (SelectModuleIdx)
                         {
                             //1台目
-                            case Define.CommonData.SwitchMachineName.I:
+                            case Define.SensorIdx.MODULE1:
                                 IO_SettingOutSignal1List.AddRange(LanguageClass.SettingsFormClass.SettingsFormTextJpn.IO_SettingOutSignal1);
                                 break;
                             //2・3台目
-                            case Define.CommonData.SwitchMachineName.II:
-                            case Define.CommonData.SwitchMachineName.III:
+                            case Define.SensorIdx.MODULE2:
+                            case Define.SensorIdx.MODULE3:
                                 IO_SettingOutSignal1List.AddRange(LanguageClass.SettingsFormClass.SettingsFormTextJpn.IO_SettingOutSignal1_WithoutMod1);
                                 VariableData.FLG.UseIdx_MODULE1_OutSignal1 = false;
                                 break;
@@ -465,23 +465,23 @@ namespace MVS08
             // built-in title and filter.
             switch (Properties.Settings.Default.LanguageSelectIdx)
             {
-                case Define.CommonData.LANGUAGE_ENG:    // 言語選択：英語
+                case Define.LangIdx.ENG:    // 言語選択：英語
                     BtnEdit.SetOpenDlgTitle(ref openFileDialog, "Open Settings File");
                     BtnEdit.SetOpenDlgFilter(ref openFileDialog, "Settings File(*.xml)|*.XML;");
                     break;
-                case Define.CommonData.LANGUAGE_JPN:    // 言語選択：日本語
+                case Define.LangIdx.JPN:    // 言語選択：日本語
                     BtnEdit.SetOpenDlgTitle(ref openFileDialog, "設定ファイルを開く");
                     BtnEdit.SetOpenDlgFilter(ref openFileDialog, "設定ファイル(*.xml)|*.xml;");
                     break;
-                case Define.CommonData.LANGUAGE_CHN1:    // 言語選択：中国(繁体)
+                case Define.LangIdx.CHN1:    // 言語選択：中国(繁体)
                     BtnEdit.SetOpenDlgTitle(ref openFileDialog, "打開設定檔案");
                     BtnEdit.SetOpenDlgFilter(ref openFileDialog, "設定檔案(*.xml)|*.XML;");
                     break;
-                case Define.CommonData.LANGUAGE_CHN2:    // 言語選択：中国(简体)
+                case Define.LangIdx.CHN2:    // 言語選択：中国(简体)
                     BtnEdit.SetOpenDlgTitle(ref openFileDialog, "打开设置文件");
                     BtnEdit.SetOpenDlgFilter(ref openFileDialog, "设置文件(*.xml)|*.XML;");
                     break;
-                case Define.CommonData.LANGUAGE_KOR:    // 言語選択：韓国
+                case Define.LangIdx.KOR:    // 言語選択：韓国
                     BtnEdit.SetOpenDlgTitle(ref openFileDialog, "설정파일 열기");
                     BtnEdit.SetOpenDlgFilter(ref openFileDialog, "설정파일(*.xml)|*.XML;");
                     break;
@@ -607,23 +607,23 @@ namespace MVS08
                 
                 switch (Properties.Settings.Default.LanguageSelectIdx)
                 {
-                    case Define.CommonData.LANGUAGE_ENG:    // 言語選択：英語
+                    case Define.LangIdx.ENG:    // 言語選択：英語
                         BtnEdit.SetSaveDlgTitle(ref saveFileDialog, "Save Settings File");
                         BtnEdit.SetSaveDlgFilter(ref saveFileDialog, "Settings File(*.xml)|*.XML;");
                         break;
-                    case Define.CommonData.LANGUAGE_JPN:    // 言語選択：日本語
+                    case Define.LangIdx.JPN:    // 言語選択：日本語
                         BtnEdit.SetSaveDlgTitle(ref saveFileDialog, "設定ファイルの保存");
                         BtnEdit.SetSaveDlgFilter(ref saveFileDialog, "設定ファイル(*.xml)|*.xml;");
                         break;
-                    case Define.CommonData.LANGUAGE_CHN1:    // 言語選択：中国(繁体)
+                    case Define.LangIdx.CHN1:    // 言語選択：中国(繁体)
                         BtnEdit.SetSaveDlgTitle(ref saveFileDialog, "儲存設定檔案");
                         BtnEdit.SetSaveDlgFilter(ref saveFileDialog, "設定檔案(*.xml)|*.XML;");
                         break;
-                    case Define.CommonData.LANGUAGE_CHN2:    // 言語選択：中国(简体)
+                    case Define.LangIdx.CHN2:    // 言語選択：中国(简体)
                         BtnEdit.SetSaveDlgTitle(ref saveFileDialog, "保存设置文件");
                         BtnEdit.SetSaveDlgFilter(ref saveFileDialog, "设置文件(*.xml)|*.XML;");
                         break;
-                    case Define.CommonData.LANGUAGE_KOR:    // 言語選択：韓国
+                    case Define.LangIdx.KOR:    // 言語選択：韓国
                         BtnEdit.SetSaveDlgTitle(ref saveFileDialog, "설정파일 저장");
                         BtnEdit.SetSaveDlgFilter(ref saveFileDialog, "설정파일(*.xml)|*.XML;");
                         break;
@@ -680,31 +680,31 @@ namespace MVS08
                         case 1:
                             switch (Properties.Settings.Default.LanguageSelectIdx)
                             {
-                                case Define.CommonData.LANGUAGE_ENG:    // 言語選択：英語
+                                case Define.LangIdx.ENG:    // 言語選択：英語
                                     System.Windows.Forms.MessageBox.Show("The file name you have entered is invalid.",
                                         "File name Error",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_JPN:    // 言語選択：日本語
+                                case Define.LangIdx.JPN:    // 言語選択：日本語
                                     System.Windows.Forms.MessageBox.Show("ファイル名に使用できない文字が含まれています。",
                                         "ファイル名エラー",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_CHN1:   // 言語選択：中国(繁体)
+                                case Define.LangIdx.CHN1:   // 言語選択：中国(繁体)
                                     System.Windows.Forms.MessageBox.Show("文件名含有不能使用的文字",
                                         "文件名錯誤",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_CHN2:   // 言語選択：中国(简体)
+                                case Define.LangIdx.CHN2:   // 言語選択：中国(简体)
                                     System.Windows.Forms.MessageBox.Show("文件名含有不能使用的文字",
                                         "文件名错误",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_KOR:    // 言語選択：韓国
+                                case Define.LangIdx.KOR:    // 言語選択：韓国
                                     System.Windows.Forms.MessageBox.Show("파일명에 사용할 수 없는 문자가 포함되어 있습니다.",
                                         "파일명에러",
                                         MessageBoxButtons.OK,
@@ -718,31 +718,31 @@ namespace MVS08
                         case 2:
                             switch (Properties.Settings.Default.LanguageSelectIdx)
                             {
-                                case Define.CommonData.LANGUAGE_ENG:    // 言語選択：英語
+                                case Define.LangIdx.ENG:    // 言語選択：英語
                                     System.Windows.Forms.MessageBox.Show("Please enter the file name in English one byte characters",
                                         "File name Error",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_JPN:    // 言語選択：日本語
+                                case Define.LangIdx.JPN:    // 言語選択：日本語
                                     System.Windows.Forms.MessageBox.Show("ファイル名は半角英数で入力して下さい。",
                                         "ファイル名エラー",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_CHN1:   // 言語選択：中国(繁体)
+                                case Define.LangIdx.CHN1:   // 言語選択：中国(繁体)
                                     System.Windows.Forms.MessageBox.Show("文件名用半角英數輸入",
                                         "文件名錯誤",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_CHN2:   // 言語選択：中国(简体)
+                                case Define.LangIdx.CHN2:   // 言語選択：中国(简体)
                                     System.Windows.Forms.MessageBox.Show("文件名用半角英数输入",
                                         "文件名错误",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_KOR:    // 言語選択：韓国
+                                case Define.LangIdx.KOR:    // 言語選択：韓国
                                     System.Windows.Forms.MessageBox.Show("파일명은 반각영수로 입력하십시오.",
                                         "파일명에러",
                                         MessageBoxButtons.OK,
@@ -754,31 +754,31 @@ namespace MVS08
                         case 3:
                             switch (Properties.Settings.Default.LanguageSelectIdx)
                             {
-                                case Define.CommonData.LANGUAGE_ENG:    // 言語選択：英語
+                                case Define.LangIdx.ENG:    // 言語選択：英語
                                     System.Windows.Forms.MessageBox.Show("Please enter the file name in less than" + 20.ToString() + "characters.",
                                         "File name Error",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_JPN:    // 言語選択：日本語
+                                case Define.LangIdx.JPN:    // 言語選択：日本語
                                     System.Windows.Forms.MessageBox.Show("ファイル名は" + 20.ToString() + "文字以内で入力して下さい。",
                                         "ファイル名エラー",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_CHN1:   // 言語選択：中国(繁体)
+                                case Define.LangIdx.CHN1:   // 言語選択：中国(繁体)
                                     System.Windows.Forms.MessageBox.Show("文件名在" + 20.ToString() + "內輸入",
                                         "文件名錯誤",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_CHN2:   // 言語選択：中国(简体)
+                                case Define.LangIdx.CHN2:   // 言語選択：中国(简体)
                                     System.Windows.Forms.MessageBox.Show("文件名在" + 20.ToString() + "内输入",
                                         "文件名错误",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_KOR:    // 言語選択：韓国
+                                case Define.LangIdx.KOR:    // 言語選択：韓国
                                     System.Windows.Forms.MessageBox.Show("파일명은" + 20.ToString() + "문자이내에서 입력하십시오.",
                                         "파일명에러",
                                         MessageBoxButtons.OK,
@@ -849,31 +849,31 @@ namespace MVS08
                     case RET_ERROR2:
                         switch (Properties.Settings.Default.LanguageSelectIdx)
                         {
-                            case Define.CommonData.LANGUAGE_ENG:    // 言語選択：英語
+                            case Define.LangIdx.ENG:    // 言語選択：英語
                                 System.Windows.Forms.MessageBox.Show("Because the setting file name is invalid, it could not be saved.",
                                     "File name Error",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Error);
                                 break;
-                            case Define.CommonData.LANGUAGE_JPN:    // 言語選択：日本語
+                            case Define.LangIdx.JPN:    // 言語選択：日本語
                                 System.Windows.Forms.MessageBox.Show("設定ファイル名が不正の為、保存できませんでした。",
                                     "ファイル名エラー",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Error);
                                 break;
-                            case Define.CommonData.LANGUAGE_CHN1:   // 言語選択：中国(繁体)
+                            case Define.LangIdx.CHN1:   // 言語選択：中国(繁体)
                                 System.Windows.Forms.MessageBox.Show("設定文件名不正確，無法保存",
                                     "文件名錯誤",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Error);
                                 break;
-                            case Define.CommonData.LANGUAGE_CHN2:   // 言語選択：中国(简体)
+                            case Define.LangIdx.CHN2:   // 言語選択：中国(简体)
                                 System.Windows.Forms.MessageBox.Show("设定文件名不正确",
                                     "文件名错误",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Error);
                                 break;
-                            case Define.CommonData.LANGUAGE_KOR:    // 言語選択：韓国
+                            case Define.LangIdx.KOR:    // 言語選択：韓国
                                 System.Windows.Forms.MessageBox.Show("설정파일명이 부정확하기 때문에 저장 할 수 없었습니다.",
                                     "파일명에러",
                                     MessageBoxButtons.OK,
@@ -895,31 +895,31 @@ namespace MVS08
                         {
                             switch (Properties.Settings.Default.LanguageSelectIdx)
                             {
-                                case Define.CommonData.LANGUAGE_ENG:    // 言語選択：英語
+                                case Define.LangIdx.ENG:    // 言語選択：英語
                                     System.Windows.Forms.MessageBox.Show("Module name is duplicated.",
                                         "Module name duplication error",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_JPN:    // 言語選択：日本語
+                                case Define.LangIdx.JPN:    // 言語選択：日本語
                                     System.Windows.Forms.MessageBox.Show("モジュール名が重複しています。",
                                         "モジュール名重複エラー",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_CHN1:   // 言語選択：中国(繁体)
+                                case Define.LangIdx.CHN1:   // 言語選択：中国(繁体)
                                     System.Windows.Forms.MessageBox.Show("模塊名重複",
                                         "模塊名重複錯誤",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_CHN2:   // 言語選択：中国(简体)
+                                case Define.LangIdx.CHN2:   // 言語選択：中国(简体)
                                     System.Windows.Forms.MessageBox.Show("模块名重复",
                                         "模块名重复错误",
                                         MessageBoxButtons.OK,
                                         MessageBoxIcon.Error);
                                     break;
-                                case Define.CommonData.LANGUAGE_KOR:    // 言語選択：韓国
+                                case Define.LangIdx.KOR:    // 言語選択：韓国
                                     System.Windows.Forms.MessageBox.Show("모듈명이 중복되었습니다.",
                                         "모듈명중복 에러",
                                         MessageBoxButtons.OK,

@@ -58,4 +58,21 @@ namespace VariableData
             this.OutputHighLowPort1_Port10 = 1;
         }
     }
+
+    /// <summary>
+    /// 制御出力ポートのCH選択元（OutCtrlSignalSensor）
+    /// </summary>
+    public class MVS08IO_ControlOutputCh
+    {
+        public class VpTbl
+        {
+            public class No
+            {
+                /// <summary>
+                /// CH選択元なし（CH選択は Define.SettingFormIdx.IO_SettingVpSelect）
+                /// </summary>
+                public const int None = 0;
+            }
+        }
+    }
 }
