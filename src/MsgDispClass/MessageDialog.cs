@@ -473,7 +473,8 @@ namespace MsgDispClass
                     }
                     disposeTimes++;
                 }
-                CloseHandle(handle);
+                // handle is never set, and there is no Kernel32 to call under Mono.
+                if (handle != IntPtr.Zero) CloseHandle(handle);
                 handle = IntPtr.Zero;
 
                 disposed = true;
