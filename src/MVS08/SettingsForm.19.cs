@@ -73,10 +73,8 @@ namespace MVS08
             // other groups keep their values.
             switch (sensorTypeGroup)
             {
-                // Each lookup key combines the module, the channel and the old unit index. For
-                // example, channel 3 of module 2 with old unit index 1 looks up "sLimitConvM2[3,
-                // 1]". First() throws InvalidOperationException if ConditionsArray has no entry
-                // with that key.
+                // Each conversion is looked up by the channel's sensor type, the old and new unit and
+                // whether it is the integrated (Hys) quantity.
                 case (0): // 0 : 歪晶
 
                     // 入力工学量の単位はすべて同じで連動（CH1～CH24）
@@ -86,7 +84,7 @@ namespace MVS08
                         if (this.unitSupport.GetSensorTypeGroup(this.MVS08SettingEdit.M1SensorType[i]) == 0)
                         {
                             // 単位変換式を取得
-                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM1[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M1SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && !x.IsIntegrated).First().ConversionKey;
 
                             // 入力工学量変換処理
                             this.setConvertedValue(0, i, oldUnitIndex, newUnitIndex, currentConv, currentConv);
@@ -99,7 +97,7 @@ namespace MVS08
                         if (this.unitSupport.GetSensorTypeGroup(this.MVS08SettingEdit.M2SensorType[i]) == 0)
                         {
                             // 単位変換式を取得
-                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM2[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M2SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && !x.IsIntegrated).First().ConversionKey;
 
                             // 入力工学量変換処理
                             this.setConvertedValue(1, i, oldUnitIndex, newUnitIndex, currentConv, currentConv);
@@ -112,7 +110,7 @@ namespace MVS08
                         if (this.unitSupport.GetSensorTypeGroup(this.MVS08SettingEdit.M3SensorType[i]) == 0)
                         {
                             // 単位変換式を取得
-                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM3[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M3SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && !x.IsIntegrated).First().ConversionKey;
 
                             // 入力工学量変換処理
                             this.setConvertedValue(2, i, oldUnitIndex, newUnitIndex, currentConv, currentConv);
@@ -131,9 +129,9 @@ namespace MVS08
                         if (this.unitSupport.GetSensorTypeGroup(this.MVS08SettingEdit.M1SensorType[i]) == 1)
                         {
                             // 単位変換式を取得 下限工学量
-                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM1[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M1SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && !x.IsIntegrated).First().ConversionKey;
                             // 帰還工学量
-                            UnitConversion.ConversionKey currentConvHys = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM1Hys[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConvHys = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M1SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && x.IsIntegrated).First().ConversionKey;
 
 
                             // 入力工学量変換処理
@@ -147,10 +145,10 @@ namespace MVS08
                         if (this.unitSupport.GetSensorTypeGroup(this.MVS08SettingEdit.M2SensorType[i]) == 1)
                         {
                             // 単位変換式を取得 下限工学量
-                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM2[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M2SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && !x.IsIntegrated).First().ConversionKey;
 
                             // 帰還工学量
-                            UnitConversion.ConversionKey currentConvHys = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM2Hys[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConvHys = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M2SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && x.IsIntegrated).First().ConversionKey;
 
                             // 入力工学量変換処理
                             this.setConvertedValue(1, i, oldUnitIndex, newUnitIndex, currentConv, currentConvHys);
@@ -163,8 +161,8 @@ namespace MVS08
                         if (this.unitSupport.GetSensorTypeGroup(this.MVS08SettingEdit.M3SensorType[i]) == 1)
                         {
                             // 単位変換式を取得
-                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM3[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
-                            UnitConversion.ConversionKey currentConvHys = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM3Hys[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M3SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && !x.IsIntegrated).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConvHys = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M3SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && x.IsIntegrated).First().ConversionKey;
 
                             // 入力工学量変換処理
                             this.setConvertedValue(2, i, oldUnitIndex, newUnitIndex, currentConv, currentConvHys);
@@ -181,7 +179,7 @@ namespace MVS08
                         if (this.unitSupport.GetSensorTypeGroup(this.MVS08SettingEdit.M1SensorType[i]) == 2)
                         {
                             // 単位変換式を取得
-                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM1[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M1SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && !x.IsIntegrated).First().ConversionKey;
 
                             // 入力工学量変換処理
                             this.setConvertedValue(0, i, oldUnitIndex, newUnitIndex, currentConv, currentConv);
@@ -194,7 +192,7 @@ namespace MVS08
                         if (this.unitSupport.GetSensorTypeGroup(this.MVS08SettingEdit.M2SensorType[i]) == 2)
                         {
                             // 単位変換式を取得
-                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM2[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M2SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && !x.IsIntegrated).First().ConversionKey;
 
                             // 入力工学量変換処理
                             this.setConvertedValue(1, i, oldUnitIndex, newUnitIndex, currentConv, currentConv);
@@ -207,7 +205,7 @@ namespace MVS08
                         if (this.unitSupport.GetSensorTypeGroup(this.MVS08SettingEdit.M3SensorType[i]) == 2)
                         {
                             // 単位変換式を取得
-                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM3[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M3SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && !x.IsIntegrated).First().ConversionKey;
 
                             // 入力工学量変換処理
                             this.setConvertedValue(2, i, oldUnitIndex, newUnitIndex, currentConv, currentConv);
@@ -225,7 +223,7 @@ namespace MVS08
                         if (this.unitSupport.GetSensorTypeGroup(this.MVS08SettingEdit.M1SensorType[i]) == 3)
                         {
                             // 単位変換式を取得
-                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM1[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M1SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && !x.IsIntegrated).First().ConversionKey;
 
                             // 入力工学量変換処理
                             this.setConvertedValue(0, i, oldUnitIndex, newUnitIndex, currentConv, currentConv);
@@ -238,7 +236,7 @@ namespace MVS08
                         if (this.unitSupport.GetSensorTypeGroup(this.MVS08SettingEdit.M2SensorType[i]) == 3)
                         {
                             // 単位変換式を取得
-                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM2[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M2SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && !x.IsIntegrated).First().ConversionKey;
 
                             // 入力工学量変換処理
                             this.setConvertedValue(1, i, oldUnitIndex, newUnitIndex, currentConv, currentConv);
@@ -251,7 +249,7 @@ namespace MVS08
                         if (this.unitSupport.GetSensorTypeGroup(this.MVS08SettingEdit.M3SensorType[i]) == 3)
                         {
                             // 単位変換式を取得
-                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.conversionJudge == string.Format(@"sLimitConvM3[{0}, {1}]", i, oldUnitIndex)).First().ConversionKey;
+                            UnitConversion.ConversionKey currentConv = this.unitConv.ConditionsArray.Where(x => x.SensorType == this.MVS08SettingEdit.M3SensorType[i] && x.OldUnitIndex == oldUnitIndex && x.NewUnitIndex == newUnitIndex && !x.IsIntegrated).First().ConversionKey;
 
                             // 入力工学量変換処理
                             this.setConvertedValue(2, i, oldUnitIndex, newUnitIndex, currentConv, currentConv);

@@ -21,10 +21,6 @@ namespace MVS08.Class
         /// two unit indexes.
         /// </summary>
         public UnitConversion.ConversionKey ConversionKey;
-        /// <summary>
-        /// Lookup key of the unit-change screen, e.g. "sLimitConvM1[0, 1]".
-        /// </summary>
-        public string conversionJudge;
 
         /// <param name="sensorType">Sensor type on "Cha Sensor Type"</param>
         /// <param name="oldUnitIndex">Same "Cha Sensor Unit" Combobox before unit change</param>
