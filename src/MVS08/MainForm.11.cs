@@ -334,6 +334,13 @@ namespace MVS08
             // connected.
             if (VariableData.SocketData.ClientHandle_M1 != -1)
             {
+                // 読み出しの進捗表示（アラーム設定 "L" 24ch×10ファイルの受信で閉じる）
+                progressDialog = new ProgressClass.ProgressDialog();
+                progressDialog.Title = "設定データ受信中";
+                progressDialog.Minimum = 0;
+                progressDialog.Maximum = 240;
+                progressDialog.Show(this);
+
                 // [ユニットからデータを読み出し] コマンドをユニット1(M1ユニット)に送信
                 SendStartModuleSettingRead(1);
             }
