@@ -782,8 +782,8 @@ namespace MVS08
                 DialogResult drch = MessageBox.Show(Define.MessageText.PortCngAppRestart, Define.MessageText.PortCngTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                 if (drch == DialogResult.Yes)
                 {
+                    // 再起動は管理者設定フォームを閉じてから(AdministrationToolStrip_Click)
                     VariableData.Mvs08System.AppRestart = true;
-                    Application.Restart();
                     return;
                 }
             }
@@ -820,6 +820,14 @@ namespace MVS08
             AdministrationForm.OkBtnClicked += new EventHandler(AdminiOkBtn);
             AdministrationForm.ShowDialog(this);
             AdministrationForm.Dispose();
+
+            if (VariableData.Mvs08System.AppRestart)
+            {
+                // 閉じる処理(設定保存・サーバー停止)を済ませてから再起動
+                Close();
+                Application.Restart();
+                return;
+            }
 
             HddCheckStep();
         }
