@@ -746,10 +746,14 @@ namespace MVS08
         private void CopyBtn_Click(object sender, EventArgs e)
         {
             string FilePath = ImageFileStep();
-            // The whole form, including its border, is rendered at its current size.
+            // The whole form, including its border, is copied from the screen at its current size, as
+            // far as it lies on the screen (under Mono, DrawToBitmap paints the form's background
+            // only, not its controls).
             Bitmap image    = new Bitmap(this.Width, this.Height);
-            this.DrawToBitmap(image, new Rectangle(0, 0, this.Width, this.Height));
-            image.Save(FilePath, System.Drawing.Imaging.ImageFormat.Png);
+            Rectangle area  = Rectangle.Intersect(this.Bounds, Screen.GetBounds(this));
+            using (Graphics g = Graphics.FromImage(image)) g.CopyFromScreen(area.Location, new Point(area.X - this.Left, area.Y - this.Top), area.Size);
+            // Saved through a stream, so the backslashed path is mapped like the program's other files.
+            using (System.IO.FileStream fs = new System.IO.FileStream(FilePath, System.IO.FileMode.Create)) image.Save(fs, System.Drawing.Imaging.ImageFormat.Png);
             image.Dispose();
         }
 
