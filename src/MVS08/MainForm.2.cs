@@ -827,6 +827,8 @@ namespace MVS08
                         // サブグラフ非表示時は、Cursorを非表示化する。
                         xyCursor.Visible = false;
                         WaveFormToolTip.RemoveAll();
+                        // Mono: RemoveAll leaves a tip shown with Show on screen.
+                        WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
                     }
                     else
                     {
@@ -834,6 +836,7 @@ namespace MVS08
                         {
                             xyCursor2.Visible = false;
                             WaveFormToolTip.RemoveAll();
+                            WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
                         }
                     }
                 }
@@ -843,6 +846,7 @@ namespace MVS08
                     if (CursorToolTipDispCnt > 1000)
                     {
                         WaveFormToolTip.RemoveAll();
+                        WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
                     }
                     else
                     {
@@ -863,6 +867,7 @@ namespace MVS08
                         // 本グラフ非表示時は、Cursorを非表示化する。
                         xyCursor2.Visible = false;
                         WaveFormToolTip.RemoveAll();
+                        WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
                     }
                     else
                     {
@@ -870,6 +875,7 @@ namespace MVS08
                         {
                             xyCursor.Visible = false;
                             WaveFormToolTip.RemoveAll();
+                            WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
                         }
                     }
                 }
@@ -879,6 +885,7 @@ namespace MVS08
                     if (CursorToolTipDispCnt > 1000)
                     {
                         WaveFormToolTip.RemoveAll();
+                        WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
                     }
                     else
                     {

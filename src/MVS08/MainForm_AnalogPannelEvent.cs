@@ -604,6 +604,7 @@ namespace MVS08
             {
                 // Leaving cursor mode removes the tooltip so it does not stay on the chart.
                 WaveFormToolTip.RemoveAll();
+                WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
             }
 
             // ラジオボタン色
