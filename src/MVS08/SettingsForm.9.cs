@@ -651,16 +651,14 @@ namespace MVS08
                                 // the selection flags change, and resumed before the row is
                                 // selected.
                                 FileNameDataGridView.SuspendLayout();
-                                // The data written comes from MainForm's settings, not from this
-                                // form's edit buffers.
+                                // The edits are handed to MainForm first, so the file written from
+                                // MainForm's settings holds them, as in SaveBtn_Click.
+                                SettingSave();
                                 FileClass.XmlFile.SettingDataWrite(SaveFileName,
                                                                     MainForm.MVS08Setting,
                                                                     MainForm.IO_PortSetting,
                                                                     MainForm.AlarmSetting);
                                 Properties.Settings.Default.SettingUseFileName = SaveFileName;
-                                // The settings are saved after the file is written, so the saved
-                                // settings hold the new file name set on the line above.
-                                SettingSave();
                                 DataGetSet.SET.SettingFileNameSet(
                                     0,
                                     SelectSettingFileIdx,
