@@ -874,6 +874,8 @@ namespace MVS08
             {
                 VariableData.FLG.MonitorWaveFormShow = true;
                 MonitorWaveForm.ShowDialog(this);
+                // Close hides the form, which ends ShowDialog; under Mono this window then stays disabled.
+                Enabled = true;
             }
             else
             {

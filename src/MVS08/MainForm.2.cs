@@ -384,6 +384,9 @@ namespace MVS08
 
             DataGetSet.SET.LanguageChange();
 
+            VariableData.DiskSpaceSettings.LowFreeDiskspacePoint = Properties.Settings.Default.LowFreeDiskspacePoint;
+            VariableData.DiskSpaceSettings.SaveStopDiskspacePoint = Properties.Settings.Default.SaveStopDiskspacePoint;
+            VariableData.DiskSpaceSettings.DiskSpaceSettingForm = 1;
             // 空き容量チェック
             HddCheckStep();
             Timer10Sec.Enabled = true;
@@ -397,10 +400,6 @@ namespace MVS08
 
             VariableData.TestSettingForm.LocationX = Properties.Settings.Default.TestSettingFormLocationX;
             VariableData.TestSettingForm.LocationY = Properties.Settings.Default.TestSettingFormLocationY;
-
-            VariableData.DiskSpaceSettings.LowFreeDiskspacePoint = Properties.Settings.Default.LowFreeDiskspacePoint;
-            VariableData.DiskSpaceSettings.SaveStopDiskspacePoint = Properties.Settings.Default.SaveStopDiskspacePoint;
-            VariableData.DiskSpaceSettings.DiskSpaceSettingForm = 1;
 
             // 経過時間追加
             VariableData.GraphDisplaySettings.AddMeasurementTimeSpanToXAxisCpation = Properties.Settings.Default.AddMeasurementTimeToCaption;

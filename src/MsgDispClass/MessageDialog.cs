@@ -382,9 +382,8 @@ namespace MsgDispClass
 
         /// <summary>
         /// closing is set first, so form_Closing lets the close through and the button and timer
-        /// handlers ignore further input. Called from another thread, only Dispose is marshalled to
-        /// the dialog thread. Called on the dialog thread, the form is closed first and then
-        /// disposed.
+        /// handlers ignore further input. The form is closed first and then disposed, on the dialog
+        /// thread (marshalled there when called from another thread).
         /// </summary>
         public void Close()
         {
@@ -399,6 +398,7 @@ namespace MsgDispClass
                     {
                         form.Invoke(new System.Windows.Forms.MethodInvoker(() =>
                         {
+                            form.Close();
                             Dispose();
                         }));
                     }

@@ -170,8 +170,10 @@ namespace ModuleStandIn
             {
                 case "J":                            // status acknowledged
                 case "O":                            // zero / offset reset
-                case "X":                            // alarm on (waveform monitoring NG)
                 case "W":                            // settings session ended
+                    break;
+                case "X":                            // alarm on (waveform monitoring NG): alarm started
+                    Send("X");
                     break;
                 case "R":
                     int oldMode = mode;
@@ -319,7 +321,7 @@ namespace ModuleStandIn
                 int spanMs = Convert.ToInt32(e[1], 16);
                 int code = int.Parse(e[2]);
                 int intervalMs = code >= 1 && code <= 7 ? SamplingMsec[code - 1] : 1;
-                int count = Math.Max(1, spanMs / intervalMs);
+                int count = spanMs / intervalMs + 1;          // samples at 0 .. span: the program draws the last part once past the span
 
                 int shot = ++shotNo;
                 DateTime now = DateTime.Now;
