@@ -651,6 +651,9 @@ namespace MVS08
                                 VariableData.MVS08Data.MaintenanceModeStartM3 = false;
                                 break;
                         }
+                        // 切断回数（クリアボタンで0に戻す）
+                        VariableData.ModuleStatus.DisconnectCnt++;
+                        WdtLabel.Text = "ERR:" + VariableData.ModuleStatus.DisconnectCnt.ToString();
 
                         if (RecEndCheck())
                         {

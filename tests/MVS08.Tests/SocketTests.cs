@@ -70,7 +70,7 @@ namespace MVS08.Tests
         }
 
         [Fact]
-        public void AcceptedClientIsGivenTheModuleNoOfItsAddress()
+        public void AcceptedClientIsGivenTheModuleNoOfItsAddressAndCountedWhenItCloses()
         {
             Properties.Settings.Default.M1IpAdress = "127.0.0.2";
             Properties.Settings.Default.M2IpAdress = "127.0.0.3";
@@ -79,6 +79,8 @@ namespace MVS08.Tests
             VariableData.SocketData.ClientHandle_M2 = -1;
             VariableData.SocketData.ClientHandle_M3 = -1;
             DataTbl.CommTargetTbl.CommTarget_Tbl_Make(VariableData.SocketData.COMM_TARGET_TBL);
+            VariableData.ModuleStatus.DisconnectCnt = 0;
+            VariableData.SocketData.ServerStart = true;        // as MainForm_Load sets it once the server runs
 
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -115,10 +117,21 @@ namespace MVS08.Tests
                         Assert.False(form.GetModuleNo(fromUnknown, out moduleNo));
                         Assert.Equal(0, moduleNo);
                     }
+
+                    // Module 2 closing its connection is shown disconnected and counted; the unknown client is not.
+                    var wait = Stopwatch.StartNew();
+                    while (!VariableData.ModuleStatus.DisconnectM2 && wait.ElapsedMilliseconds < 5000)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(10);
+                    }
+                    Assert.Equal(-1, form.GetHandleNo(2));
+                    Assert.Equal(1, VariableData.ModuleStatus.DisconnectCnt);
                 }
                 finally
                 {
                     VariableData.SocketData.ClientHandle_M2 = -1;
+                    VariableData.SocketData.ServerStart = false;
                     typeof(MainForm).GetMethod("CloseServer", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
                 }
             }
