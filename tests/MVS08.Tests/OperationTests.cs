@@ -1,13 +1,18 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
 namespace MVS08.Tests
 {
     /// <summary>
-    /// Main window while running: the monitoring-waveform editor opened and closed from its button.
+    /// Main window while running: the monitoring-waveform editor opened and closed from its button, and
+    /// the commands its buttons send to a connected module.
     /// </summary>
     [Collection("Forms")]
     public class OperationTests
@@ -47,6 +52,66 @@ namespace MVS08.Tests
             finally
             {
                 Application.Idle -= idle;
+            }
+        }
+
+        [Fact]
+        public void ButtonsSendTheirCommandsToAConnectedModule()
+        {
+            Properties.Settings.Default.M1IpAdress = "127.0.0.2";
+            VariableData.SocketData.ClientHandle_M1 = -1;
+            VariableData.SocketData.ClientHandle_M2 = -1;
+            VariableData.SocketData.ClientHandle_M3 = -1;
+            DataTbl.CommTargetTbl.CommTarget_Tbl_Make(VariableData.SocketData.COMM_TARGET_TBL);
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            VariableData.Administration.PortNo = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+
+            using (MainForm main = new MainForm())
+            {
+                IntPtr handle = main.Handle;           // the accept thread Invokes onto this thread
+                Assert.True(main.ServerStart());
+                try
+                {
+                    using (var module = new TcpClient(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 0)))
+                    {
+                        module.Connect(IPAddress.Loopback, VariableData.Administration.PortNo);
+                        var wait = Stopwatch.StartNew();
+                        while (VariableData.SocketData.ClientHandle_M1 == -1 && wait.ElapsedMilliseconds < 5000)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(10);
+                        }
+
+                        ((TextBox)main.Controls.Find("ShotNumTextBox", true).Single()).Text = "500";
+                        foreach (string button in new[] { "SyncClockToolStrip_Click", "ZeroResetBtn_Click", "ResetBtn_Click",
+                                                          "ClearBtn_Click", "AlarmBtn_Click", "AbortShotBtn_Click" })
+                        {
+                            Call(main, button, main, EventArgs.Empty);
+                        }
+
+                        // Frames are STX,cmd[,fields],CS,ETX; keep "cmd[,fields]" of each.
+                        module.ReceiveTimeout = 2000;
+                        var text = new StringBuilder();
+                        byte[] buffer = new byte[1024];
+                        while (text.ToString().Count(c => c == '\x03') < 6)
+                        {
+                            text.Append(Encoding.ASCII.GetString(buffer, 0, module.GetStream().Read(buffer, 0, buffer.Length)));
+                        }
+                        string[] sent = text.ToString().Split('\x03').Where(f => f.Length > 0)
+                            .Select(f => f.Trim('\x02', ',')).Select(f => f.Substring(0, f.LastIndexOf(','))).ToArray();
+
+                        Assert.Equal(6, sent.Length);
+                        Assert.StartsWith("S,", sent[0]);          // clock: S,yyMMddHHmmss
+                        Assert.Equal(new[] { "O", "V,001F4", "P,1", "Q,0", "N,1" }, sent.Skip(1));
+                    }
+                }
+                finally
+                {
+                    VariableData.SocketData.ClientHandle_M1 = -1;
+                    Call(main, "CloseServer");
+                }
             }
         }
     }
