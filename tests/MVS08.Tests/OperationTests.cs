@@ -114,5 +114,35 @@ namespace MVS08.Tests
                 }
             }
         }
+
+        [Fact]
+        public void OlderModuleFirmwareOpensTheMismatchWarningOnce()
+        {
+            VariableData.Mvs08System.FirmwareErrMsgDisp = false;
+            VariableData.FormDisp.FirmErrMsgDisp = false;
+            using (MainForm main = new MainForm())
+            {
+                try
+                {
+                    foreach (string status in new[] { "I,010000,010000,0,0,0,4,0", "I,010000,010000,0,0,0,4,0" })
+                    {
+                        byte[] bytes;
+                        SocketComm.SocketSnd.SetSendData(status, out bytes);
+                        Call(main, "MVS08RcvStep", "I", Define.CommonData.CommEnc.GetString(bytes), 1);
+                        Application.DoEvents();
+                    }
+
+                    Assert.Single(Application.OpenForms.OfType<MsgDispForm_FirmwareMismatch>());
+                    Assert.True(VariableData.FormDisp.FirmErrMsgDisp);
+                }
+                finally
+                {
+                    foreach (Form warning in Application.OpenForms.OfType<MsgDispForm_FirmwareMismatch>().ToList()) warning.Close();
+                    VariableData.Mvs08System.FirmwareErrMsgDisp = false;
+                    Call(main, "CloseServer");
+                }
+                Assert.False(VariableData.FormDisp.FirmErrMsgDisp);
+            }
+        }
     }
 }
