@@ -433,6 +433,14 @@ namespace Define
         public const int FIRMWARE_UPDATE = 3;
     }
 
+    /// <summary>
+    /// モジュールの通信状態（CommStatus の待機）
+    /// </summary>
+    public class ModuleCommStatus
+    {
+        public const int Stop = 0;
+    }
+
     /******************************************
      * DummyCommサンプルプロジェクトより移植 定義クラス（PC⇔MVS08通信定義）
      * 

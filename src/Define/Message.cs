@@ -1,8 +1,8 @@
 namespace Define
 {
     /// <summary>
-    /// Each list starts null, so any reader must check for null before it looks up a message by an
-    /// index from MessageIdx.
+    /// Each list's messages are null until its language's messages are set, so any reader must check
+    /// for null before it looks up a message by an index from MessageIdx.
     /// </summary>
     public class Message
     {

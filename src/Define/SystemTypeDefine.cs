@@ -307,6 +307,32 @@ namespace Define
     /// </summary>
     public class ConstMvs08
     {
+        public class Ch
+        {
+            /// <summary>
+            /// 各モジュールの先頭CH（全CH通しの番号）
+            /// </summary>
+            public const int Set1 = 0;
+            public const int Set2 = 8;
+            public const int Set3 = 16;
+            public const int Max = 24;
+            public const int Ch1 = 0;
+            public const int Ch16 = 15;
+        }
+        public class Dev
+        {
+            /// <summary>
+            /// UPI01（センサ測定タイプのコンボボックス位置）
+            /// </summary>
+            public const int Upi01 = 6;
+        }
+        public class OutCtrlSignal
+        {
+            /// <summary>
+            /// CH選択
+            /// </summary>
+            public const int Val1 = 1;
+        }
         public class Bit
         {
             /// <summary>
@@ -320,6 +346,11 @@ namespace Define
             /// 次のCHのビットへ進めるシフト量
             /// </summary>
             public const int BitShift = 1;
+            /// <summary>
+            /// CH1、CH17のビット（各ワードの先頭）
+            /// </summary>
+            public const int Ch1_Base = 0x0001;
+            public const int Ch17_Base = 0x0001;
         }
     }
     /// <summary>

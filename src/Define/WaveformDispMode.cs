@@ -15,5 +15,27 @@ namespace Define
         public const int POINT_MON_EDIT = 6;    //任意監視点設定
         public const int RiseAndFallTime = 7;    //立ち上がり時間設定
     }
+
+    /// <summary>
+    /// カーソル表示のある波形表示モード
+    /// </summary>
+    public enum WaveformDispModeFlgDef1
+    {
+        cursor = 1,     //十字カーソル
+        waveform = 2,   //波形値
+        integral = 3,   //圧力積分
+    }
+
+    public class Consts
+    {
+        /// <summary>
+        /// カーソル表示のある波形表示モード（メイン・サブ波形）
+        /// </summary>
+        public enum eWaveformDispMode
+        {
+            SINGLE = 2,
+            MULTI = 3,
+        }
+    }
     #endregion
 }

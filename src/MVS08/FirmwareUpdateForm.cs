@@ -172,7 +172,7 @@ namespace MVS08
                     // Resetting the send count here makes the progress bar line below drop back to
                     // 0 on this same tick.
                     VariableData.FirmWareUpdate.FirmWareUpdateSendCnt = 0;
-                    SocketComm.MeasureData.SetMeasureCommStatus(VariableData.FirmWareUpdate.ModuleNo, Define.CommStatus.STANDBY_COMM);
+                    SocketComm.MeasureData.SetMeasureCommStatus(VariableData.FirmWareUpdate.ModuleNo, Define.ModuleCommStatus.Stop);
 
                     MessageBox.Show(Define.MessageText.FirmUpdateErr, Define.AppSetDefine.TimeOut, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     UpdateStartBtn.Enabled = true;
@@ -233,7 +233,7 @@ namespace MVS08
                     UpdateStart = false;
                     Systimer.Enabled = false;
 
-                    SocketComm.MeasureData.SetMeasureCommStatus(VariableData.FirmWareUpdate.ModuleNo, Define.CommStatus.STANDBY_COMM);
+                    SocketComm.MeasureData.SetMeasureCommStatus(VariableData.FirmWareUpdate.ModuleNo, Define.ModuleCommStatus.Stop);
                     MessageBox.Show(Define.MessageText.FirmUpdateEnd, Define.MessageText.UpdateEnd, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     UpdateStartBtn.Enabled = true;
                     CloseBtn.Enabled = true;

@@ -812,22 +812,23 @@ namespace MVS08
         /// </summary>
         void MainTimerEvent(Object sender, System.Timers.ElapsedEventArgs e)
         {
-            if (VariableData.FLG.WaveformDispModeFlg == (int)Define.WaveformDispMode.CURSOR_TOOL ||
-                VariableData.FLG.WaveformDispModeFlg == (int)Define.WaveformDispMode.INTERGRAL_CURSOR)
+            if (VariableData.FLG.WaveformDispModeFlg == (int)Consts.eWaveformDispMode.SINGLE ||
+                VariableData.FLG.WaveformDispModeFlg == (int)Consts.eWaveformDispMode.MULTI)
             {
                 // When the mouse is outside the main graph, the cursor is hidden only if the sub
                 // graph is not shown or the mouse is also outside the sub graph. This keeps a
                 // cursor that is in use on the other graph.
                 if (!ContRolEditClass.ContRol.ContainsMouseCursor(MainWaveformGraph))
                 {
-                    if (VariableData.FLG.WaveformSubDispModeFlg != (int)Define.WaveformDispMode.CURSOR_TOOL &&
-                        VariableData.FLG.WaveformSubDispModeFlg != (int)Define.WaveformDispMode.INTERGRAL_CURSOR)
+                    if (VariableData.FLG.WaveformSubDispModeFlg != (int)Consts.eWaveformDispMode.SINGLE &&
+                        VariableData.FLG.WaveformSubDispModeFlg != (int)Consts.eWaveformDispMode.MULTI)
                     {
                         // サブグラフ非表示時は、Cursorを非表示化する。
                         xyCursor.Visible = false;
                         WaveFormToolTip.RemoveAll();
                         // Mono: RemoveAll leaves a tip shown with Show on screen.
-                        WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
+                        WaveFormToolTip.Hide(MainWaveformGraph);
+                        WaveFormToolTip.Hide(SubWaveformGraph);
                     }
                     else
                     {
@@ -835,7 +836,8 @@ namespace MVS08
                         {
                             xyCursor2.Visible = false;
                             WaveFormToolTip.RemoveAll();
-                            WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
+                            WaveFormToolTip.Hide(MainWaveformGraph);
+                            WaveFormToolTip.Hide(SubWaveformGraph);
                         }
                     }
                 }
@@ -845,7 +847,8 @@ namespace MVS08
                     if (CursorToolTipDispCnt > 1000)
                     {
                         WaveFormToolTip.RemoveAll();
-                        WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
+                        WaveFormToolTip.Hide(MainWaveformGraph);
+                        WaveFormToolTip.Hide(SubWaveformGraph);
                     }
                     else
                     {
@@ -853,20 +856,21 @@ namespace MVS08
                     }
                 }
             }
-            if (VariableData.FLG.WaveformSubDispModeFlg == (int)Define.WaveformDispMode.CURSOR_TOOL ||
-                VariableData.FLG.WaveformSubDispModeFlg == (int)Define.WaveformDispMode.INTERGRAL_CURSOR)
+            if (VariableData.FLG.WaveformSubDispModeFlg == (int)Consts.eWaveformDispMode.SINGLE ||
+                VariableData.FLG.WaveformSubDispModeFlg == (int)Consts.eWaveformDispMode.MULTI)
             {
                 // Mirror of the main-graph check, with the roles of the main and sub graphs
                 // swapped.
                 if (!ContRolEditClass.ContRol.ContainsMouseCursor(SubWaveformGraph))
                 {
-                    if (VariableData.FLG.WaveformDispModeFlg != (int)Define.WaveformDispMode.CURSOR_TOOL &&
-                        VariableData.FLG.WaveformDispModeFlg != (int)Define.WaveformDispMode.INTERGRAL_CURSOR)
+                    if (VariableData.FLG.WaveformDispModeFlg != (int)Consts.eWaveformDispMode.SINGLE &&
+                        VariableData.FLG.WaveformDispModeFlg != (int)Consts.eWaveformDispMode.MULTI)
                     {
                         // 本グラフ非表示時は、Cursorを非表示化する。
                         xyCursor2.Visible = false;
                         WaveFormToolTip.RemoveAll();
-                        WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
+                        WaveFormToolTip.Hide(MainWaveformGraph);
+                        WaveFormToolTip.Hide(SubWaveformGraph);
                     }
                     else
                     {
@@ -874,7 +878,8 @@ namespace MVS08
                         {
                             xyCursor.Visible = false;
                             WaveFormToolTip.RemoveAll();
-                            WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
+                            WaveFormToolTip.Hide(MainWaveformGraph);
+                            WaveFormToolTip.Hide(SubWaveformGraph);
                         }
                     }
                 }
@@ -884,7 +889,8 @@ namespace MVS08
                     if (CursorToolTipDispCnt > 1000)
                     {
                         WaveFormToolTip.RemoveAll();
-                        WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
+                        WaveFormToolTip.Hide(MainWaveformGraph);
+                        WaveFormToolTip.Hide(SubWaveformGraph);
                     }
                     else
                     {

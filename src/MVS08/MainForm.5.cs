@@ -292,7 +292,8 @@ namespace MVS08
             {
                 // Leaving cursor mode clears any cursor tooltips still shown.
                 WaveFormToolTip.RemoveAll();
-                WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
+                WaveFormToolTip.Hide(MainWaveformGraph);
+                WaveFormToolTip.Hide(SubWaveformGraph);
             }
 
             //選択中ボタンカラー変更

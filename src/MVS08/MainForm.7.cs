@@ -269,7 +269,7 @@ namespace MVS08
 		{
 			string				strTemp		= "";
 
-			if ( VariableData.FLG.WaveformDispModeFlg == (int)Define.WaveformDispMode.CURSOR_TOOL || VariableData.FLG.WaveformDispModeFlg == (int)Define.WaveformDispMode.INTERGRAL_CURSOR ) {
+			if ( VariableData.FLG.WaveformDispModeFlg == (int)Define.WaveformDispModeFlgDef1.waveform || VariableData.FLG.WaveformDispModeFlg == (int)Define.WaveformDispModeFlgDef1.integral ) {
 
 				MainWaveformGraph.Cursor	= Cursors.Default;
 
@@ -319,10 +319,10 @@ namespace MVS08
                 string tippText = "";
                 switch (VariableData.FLG.WaveformDispModeFlg)
                 {
-                    case (int)Define.WaveformDispMode.CURSOR_TOOL:
+                    case (int)Define.WaveformDispModeFlgDef1.waveform:
                         tippText = GetCursorLineMpaStr(BaseSensorDispOnOff, xyCursor.XPosition);
                         break;
-                    case (int)Define.WaveformDispMode.INTERGRAL_CURSOR:  //圧力積分
+                    case (int)Define.WaveformDispModeFlgDef1.integral:  //圧力積分
                         // The sample interval is passed in seconds, matching the second-based X
                         // axis, for the integral readout.
                         double xTerm = Conversion.MsecToSec(MVS08Setting.MeasureTimeIntervalMSec);
@@ -347,7 +347,7 @@ namespace MVS08
 
 			// In cursor mode the crosshair pointer is set, and no tooltip or xyCursor update
 			// happens in this handler.
-			if ( VariableData.FLG.WaveformDispModeFlg == (int)Define.WaveformDispMode.ZOOM ) {
+			if ( VariableData.FLG.WaveformDispModeFlg == (int)Define.WaveformDispModeFlgDef1.cursor ) {
 				MainWaveformGraph.Cursor	= Cursors.Cross;
 
 			}

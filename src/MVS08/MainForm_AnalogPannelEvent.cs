@@ -604,7 +604,8 @@ namespace MVS08
             {
                 // Leaving cursor mode removes the tooltip so it does not stay on the chart.
                 WaveFormToolTip.RemoveAll();
-                WaveFormToolTip.Hide(MainWaveformGraph); WaveFormToolTip.Hide(SubWaveformGraph);
+                WaveFormToolTip.Hide(MainWaveformGraph);
+                WaveFormToolTip.Hide(SubWaveformGraph);
             }
 
             // ラジオボタン色
@@ -752,9 +753,15 @@ namespace MVS08
             // only, not its controls).
             Bitmap image    = new Bitmap(this.Width, this.Height);
             Rectangle area  = Rectangle.Intersect(this.Bounds, Screen.GetBounds(this));
-            using (Graphics g = Graphics.FromImage(image)) g.CopyFromScreen(area.Location, new Point(area.X - this.Left, area.Y - this.Top), area.Size);
+            using (Graphics g = Graphics.FromImage(image))
+            {
+                g.CopyFromScreen(area.Location, new Point(area.X - this.Left, area.Y - this.Top), area.Size);
+            }
             // Saved through a stream, so the backslashed path is mapped like the program's other files.
-            using (System.IO.FileStream fs = new System.IO.FileStream(FilePath, System.IO.FileMode.Create)) image.Save(fs, System.Drawing.Imaging.ImageFormat.Png);
+            using (System.IO.FileStream fs = new System.IO.FileStream(FilePath, System.IO.FileMode.Create))
+            {
+                image.Save(fs, System.Drawing.Imaging.ImageFormat.Png);
+            }
             image.Dispose();
         }
 

@@ -367,18 +367,18 @@ namespace MVS08
         {
             // Each set fills both the unit and conversion tables from that set's own sensor type,
             // and all three sets write into the same ref structure.
-            DataGetSet.SET.SetUnitTbl((int)Define.SensorIdx.M1_SENSOR1, MVS08SettingEdit.M1SensorType
+            DataGetSet.SET.SetUnitTbl((int)Define.ConstMvs08.Ch.Set1, MVS08SettingEdit.M1SensorType
                                             , MVS08SettingEdit.M1SensorUnit, ref EditSensorUnitInf);
-            DataGetSet.SET.SetUnitTbl((int)Define.SensorIdx.M2_SENSOR1, MVS08SettingEdit.M2SensorType
+            DataGetSet.SET.SetUnitTbl((int)Define.ConstMvs08.Ch.Set2, MVS08SettingEdit.M2SensorType
                                             , MVS08SettingEdit.M2SensorUnit, ref EditSensorUnitInf);
-            DataGetSet.SET.SetUnitTbl((int)Define.SensorIdx.M3_SENSOR1, MVS08SettingEdit.M3SensorType
+            DataGetSet.SET.SetUnitTbl((int)Define.ConstMvs08.Ch.Set3, MVS08SettingEdit.M3SensorType
                                             , MVS08SettingEdit.M3SensorUnit, ref EditSensorUnitInf);
 
-            DataGetSet.SET.SetUnitTbl((int)Define.SensorIdx.M1_SENSOR1, MVS08SettingEdit.M1SensorType
+            DataGetSet.SET.SetUnitTbl((int)Define.ConstMvs08.Ch.Set1, MVS08SettingEdit.M1SensorType
                                             , MVS08SettingEdit.M1SensorUnitConv, ref EditSensorUnitConvInf);
-            DataGetSet.SET.SetUnitTbl((int)Define.SensorIdx.M2_SENSOR1, MVS08SettingEdit.M2SensorType
+            DataGetSet.SET.SetUnitTbl((int)Define.ConstMvs08.Ch.Set2, MVS08SettingEdit.M2SensorType
                                             , MVS08SettingEdit.M2SensorUnitConv, ref EditSensorUnitConvInf);
-            DataGetSet.SET.SetUnitTbl((int)Define.SensorIdx.M3_SENSOR1, MVS08SettingEdit.M3SensorType
+            DataGetSet.SET.SetUnitTbl((int)Define.ConstMvs08.Ch.Set3, MVS08SettingEdit.M3SensorType
                                             , MVS08SettingEdit.M3SensorUnitConv, ref EditSensorUnitConvInf);
         }
         /// <summary>
@@ -610,7 +610,7 @@ namespace MVS08
         private void SetUPI01Unit(int SelectMeasureTypeIdx)
         {
             //UPI01
-            if (SelectMeasureTypeIdx == (int)Define.SettingFormIdx.SensorMeasureTypeComboList.Temperature_UPI01)
+            if (SelectMeasureTypeIdx == (int)Define.ConstMvs08.Dev.Upi01)
             {
                 // This copies the unit combo text, so the unit must already be selected when it
                 // runs.
@@ -741,16 +741,16 @@ namespace MVS08
         /// </summary>
         private void SetVpChCheckList()
         {
-            int VpSelectCh_sub = (int)(Define.OutChOnOffBitFlg.Ch1);
-            int VpSelectCh17_24_sub = (int)(Define.OutChOnOffBitFlg.Ch17);
+            int VpSelectCh_sub = (int)(Define.ConstMvs08.Vp.Ch1_Base);
+            int VpSelectCh17_24_sub = (int)(Define.ConstMvs08.Vp.Ch17_Base);
             bool On_Off_sub = false;
 
             // Channels Ch1–Ch16 are read from the 1–16 word and the rest from the 17–24 word. Each
             // word has its own mask, shifted by Vp.BitShift after use, so the first channel past
             // Ch16 starts again at Ch17_Base.
-            for (int i = 0; i < (int)Define.MVS08SystemInf.SensorMaxNum; i++)
+            for (int i = 0; i < (int)Define.ConstMvs08.Ch.Max; i++)
             {
-                if ((int)Define.SettingFormIdx.IO_SettingOutChIdx.CH1 <= i && i <= (int)Define.SettingFormIdx.IO_SettingOutChIdx.CH16)
+                if ((int)Define.ConstMvs08.Ch.Ch1 <= i && i <= (int)Define.ConstMvs08.Ch.Ch16)
                 {
                     // The word is indexed by the selected output port, so a port must be selected,
                     // not -1.
@@ -772,13 +772,13 @@ namespace MVS08
         {
             // The alarm words share the value-panel bit layout, so the same Vp base and shift
             // constants are used.
-            int AlarmCh_sub = (int)Define.OutChOnOffBitFlg.Ch1;
-            int AlarmCh17_24_sub = (int)Define.OutChOnOffBitFlg.Ch17;
+            int AlarmCh_sub = (int)Define.ConstMvs08.Vp.Ch1_Base;
+            int AlarmCh17_24_sub = (int)Define.ConstMvs08.Vp.Ch17_Base;
             bool On_Off_sub = false;
 
-            for (int i = 0; i < (int)Define.MVS08SystemInf.SensorMaxNum; i++)
+            for (int i = 0; i < (int)Define.ConstMvs08.Ch.Max; i++)
             {
-                if ((int)Define.SettingFormIdx.IO_SettingOutChIdx.CH1 <= i && i <= (int)Define.SettingFormIdx.IO_SettingOutChIdx.CH16)
+                if ((int)Define.ConstMvs08.Ch.Ch1 <= i && i <= (int)Define.ConstMvs08.Ch.Ch16)
                 {
                     On_Off_sub = DataGetSet.GET.FlgOnOff(AlarmCh_sub, VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutAlarmCh1_Ch16);
                     AlarmCh_sub <<= (int)Define.ConstMvs08.Vp.BitShift;
@@ -871,8 +871,8 @@ namespace MVS08
 
                         case 2:
                             //値パネルCHダイアログ終了字、ダイアログ表示即時の選択ポートの制御種と制御信号種が0（なし）と0である場合
-                            if (IO_PortSettingEdit[SelectModuleIdx, port].OutCtrlSignalSensor == (int)Define.SettingFormIdx.IO_SettingVpSelect.CH_SELECT
-                                && PrevOutCtrlSignalSelectIdx == (int)Define.SettingFormIdx.IO_SettingVpSelect.CH_SELECT)
+                            if (IO_PortSettingEdit[SelectModuleIdx, port].OutCtrlSignalSensor == (int)Define.ConstMvs08.OutCtrlSignal.Val1
+                                && PrevOutCtrlSignalSelectIdx == (int)Define.ConstMvs08.OutCtrlSignal.Val1)
                             {
                                 //値パネルCH1_16
                                 CompareSelectCh = IO_PortSettingEdit[SelectModuleIdx, port].OutVpSelectCh1_Ch16;
@@ -889,8 +889,8 @@ namespace MVS08
 
                         case 3:
                             //値パネルCHダイアログ終了字、ダイアログ表示即時の選択ポートの制御種と制御信号種が0（なし）と0である場合
-                            if (IO_PortSettingEdit[SelectModuleIdx, port].OutCtrlSignalSensor == (int)Define.SettingFormIdx.IO_SettingVpSelect.CH_SELECT
-                                && PrevOutCtrlSignalSelectIdx == (int)Define.SettingFormIdx.IO_SettingVpSelect.CH_SELECT)
+                            if (IO_PortSettingEdit[SelectModuleIdx, port].OutCtrlSignalSensor == (int)Define.ConstMvs08.OutCtrlSignal.Val1
+                                && PrevOutCtrlSignalSelectIdx == (int)Define.ConstMvs08.OutCtrlSignal.Val1)
                             {
                                 //値パネルCH17_24
                                 CompareSelectCh = IO_PortSettingEdit[SelectModuleIdx, port].OutVpSelectCh17_Ch24;
@@ -929,7 +929,7 @@ namespace MVS08
                     IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutAlarmCh17_Ch24 = (int)Define.ConstMvs08.Bit.B0;
 
                     //1つだけチェック状態
-                    for (int i = 0; i < (int)Define.MVS08SystemInf.SensorMaxNum; i++)
+                    for (int i = 0; i < (int)Define.ConstMvs08.Ch.Max; i++)
                     {
                         if (i != ChSelectCheckedListBox.SelectedIndex)
                         {
@@ -1016,7 +1016,7 @@ namespace MVS08
                             IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh17_Ch24 = (int)Define.ConstMvs08.Bit.B0;
 
                             //1つだけチェック状態
-                            for (int i = 0; i < (int)Define.MVS08SystemInf.SensorMaxNum; i++)
+                            for (int i = 0; i < (int)Define.ConstMvs08.Ch.Max; i++)
                             {
                                 if (i != ChSelect2CheckedListBox.SelectedIndex)
                                 {

@@ -41,7 +41,7 @@ namespace MVS08
                 // CH1 to CH16 share one body. CH17 to CH24 share another that differs only in the
                 // target word, the offset of 16 and the ChChkIoMode value. A change to the steps
                 // has to be made in all 24 branches.
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH1:
+                case OutPort_CtrlSignalCh.CH1:
 
                     // The OPEN check runs only when the row has just been ticked. An untick always
                     // goes on to the flag write with a false state.
@@ -90,7 +90,7 @@ namespace MVS08
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
                         // The ChChkIoMode value must name the same word NowPortCh was read from.
                         // That is CH1_16 here, and CH17_24 in the CH17 to CH24 branches.
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     // CtrlSig was read once before the switch, so this test and
@@ -99,8 +99,8 @@ namespace MVS08
                     // default and skips it.
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             // The duplicate check runs after the word has been written, so it sees
                             // this click's change. Unlike the count check, it also runs after an
                             // untick.
@@ -112,7 +112,7 @@ namespace MVS08
                     }
                     break;
 
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH2:
+                case OutPort_CtrlSignalCh.CH2:
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         //OPEN指定チェック
@@ -139,13 +139,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -154,7 +154,7 @@ namespace MVS08
                     }
 
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH3:
+                case OutPort_CtrlSignalCh.CH3:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -181,13 +181,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -195,7 +195,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH4:
+                case OutPort_CtrlSignalCh.CH4:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -222,13 +222,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -236,7 +236,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH5:
+                case OutPort_CtrlSignalCh.CH5:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -263,13 +263,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -277,7 +277,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH6:
+                case OutPort_CtrlSignalCh.CH6:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -304,13 +304,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -318,7 +318,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH7:
+                case OutPort_CtrlSignalCh.CH7:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -345,13 +345,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -359,7 +359,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH8:
+                case OutPort_CtrlSignalCh.CH8:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -386,13 +386,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -400,7 +400,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH9:
+                case OutPort_CtrlSignalCh.CH9:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -427,13 +427,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -441,7 +441,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH10:
+                case OutPort_CtrlSignalCh.CH10:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -468,13 +468,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -482,7 +482,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH11:
+                case OutPort_CtrlSignalCh.CH11:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -509,13 +509,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -523,7 +523,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH12:
+                case OutPort_CtrlSignalCh.CH12:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -550,13 +550,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -564,7 +564,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH13:
+                case OutPort_CtrlSignalCh.CH13:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -591,13 +591,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -605,7 +605,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH14:
+                case OutPort_CtrlSignalCh.CH14:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -632,13 +632,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -646,7 +646,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH15:
+                case OutPort_CtrlSignalCh.CH15:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -673,13 +673,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -687,7 +687,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH16:
+                case OutPort_CtrlSignalCh.CH16:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -714,13 +714,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh1_Ch16;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh1_Ch16);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH1_16);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -730,8 +730,8 @@ namespace MVS08
                     break;
                 // Second block: channels 17 to 24 are kept in OutVpSelectCh17_Ch24. From here both
                 // the flag write and the count check use that word together with
-                // Define.PortSettingChk.OutVpSelectCh17_Ch24.
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH17:
+                // ChChkIoMode.CH17_24.
+                case OutPort_CtrlSignalCh.CH17:
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         //OPEN指定チェック
@@ -763,13 +763,13 @@ namespace MVS08
                         // with the other mode would run the count check against the wrong
                         // channels.
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh17_Ch24;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh17_Ch24);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH17_24);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -777,7 +777,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH18:
+                case OutPort_CtrlSignalCh.CH18:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -804,13 +804,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh17_Ch24;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh17_Ch24);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH17_24);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -818,7 +818,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH19:
+                case OutPort_CtrlSignalCh.CH19:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -845,13 +845,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh17_Ch24;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh17_Ch24);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH17_24);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -859,7 +859,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH20:
+                case OutPort_CtrlSignalCh.CH20:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -886,13 +886,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh17_Ch24;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh17_Ch24);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH17_24);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -900,7 +900,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH21:
+                case OutPort_CtrlSignalCh.CH21:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -927,13 +927,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh17_Ch24;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh17_Ch24);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH17_24);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -941,7 +941,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH22:
+                case OutPort_CtrlSignalCh.CH22:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -968,13 +968,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh17_Ch24;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh17_Ch24);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH17_24);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -982,7 +982,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH23:
+                case OutPort_CtrlSignalCh.CH23:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -1009,13 +1009,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh17_Ch24;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh17_Ch24);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH17_24);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 
@@ -1023,7 +1023,7 @@ namespace MVS08
                             break;
                     }
                     break;
-                case Define.SettingFormIdx.IO_SettingOutChIdx.CH24:
+                case OutPort_CtrlSignalCh.CH24:
 
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
@@ -1050,13 +1050,13 @@ namespace MVS08
                     if (ChSelect2CheckedListBox.GetItemChecked(ChSelect2CheckedListBox.SelectedIndex) == true)
                     {
                         NowPortCh = IO_PortSettingEdit[SelectModuleIdx, OutputPortSelectComboBox.SelectedIndex].OutVpSelectCh17_Ch24;
-                        PortSettingChk(NowPortCh, Define.PortSettingChk.OutVpSelectCh17_Ch24);
+                        PortSettingChk(NowPortCh, ChChkIoMode.CH17_24);
                     }
 
                     switch (CtrlSig)
                     {
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
-                        case Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
+                        case OutPort_CtrlSignalSensor.AND_OR:
+                        case OutPort_CtrlSignalSensor.TRANSIT_SW:
                             ChSelect2ListBox_OutSignal2_DuplicationChecked(OutputPortSelectComboBox.SelectedIndex);
                             break;
 

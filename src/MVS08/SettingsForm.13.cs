@@ -371,7 +371,7 @@ namespace MVS08
         {//モニタする場所のArea_2を実施するかどうか
             // Each alarm condition is one bit of CheckFlg for the selected module and sensor,
             // keyed by an AlarmYaw value.
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.MonitorFrame2_On, MonZone_2ChkBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)AlarmYaw.AREA_2, MonZone_2ChkBox.Checked);
             // The whole flag word is copied into the setting file, so every bit in the edit copy,
             // changed or not, is written back.
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
@@ -385,7 +385,7 @@ namespace MVS08
         private void TSecondsMonitorChkBox_CheckedChanged(object sender, EventArgs e)
         {//tSeconds秒のときだけチェックするかどうか
             // The graph is redrawn after conditions that change the areas drawn on the preview.
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.TSecondsMonitor_On, TSecondsMonitorChkBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)AlarmYaw.Period_Monitor, TSecondsMonitorChkBox.Checked);
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
 
             //エリア領域の表示
@@ -395,7 +395,7 @@ namespace MVS08
         //「アラーム」ピーク時間のときエリア判定
         private void MonTimePeakChkBox_CheckedChanged(object sender, EventArgs e)
         {//ピーク時間のときエリア判定
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.PeakTimeMonitor_On, MonTimePeakChkBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)AlarmYaw.Monitoring_Peak_Time, MonTimePeakChkBox.Checked);
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
             
             //エリア領域の表示
@@ -406,21 +406,21 @@ namespace MVS08
         private void SekibunValueMonitorChkBox_CheckedChanged(object sender, EventArgs e)
         {//積分値だけ気にする
             // This flag has no drawn area, so the graph is not refreshed.
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx,SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.SekibunValueMonitor_On, SekibunValueMonitorChkBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx,SelectSensorIdx].CheckFlg, (int)AlarmYaw.Inter_Mon_Only, SekibunValueMonitorChkBox.Checked);
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
         }
 
         //「アラーム」波形全域モニタチェックボックス
         private void WaveformAllMonitorChkBox_CheckedChanged(object sender, EventArgs e)
         {//波形全域モニタ　モニタ終了時間を気にする
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.WaveformAllMonitor_On,WaveformAllMonitorChkBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)AlarmYaw.Mon_Time_F,WaveformAllMonitorChkBox.Checked);
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
         }
 
         //「アラーム」25%抜け
         private void TukidasiMonitorChkBox_CheckedChanged(object sender, EventArgs e)
         {
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.TukidasiMonitor_On, TukidasiMonitorChkBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)AlarmYaw.P25_F, TukidasiMonitorChkBox.Checked);
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
             
             //エリア領域の表示
@@ -430,7 +430,7 @@ namespace MVS08
         //「アラーム」ピーク時間積分値チェックボックス
         private void PeakSekibunValueChkBox_CheckedChanged(object sender, EventArgs e)
         {
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.PeakSekibunValueMonitor_On, PeakSekibunValueChkBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)AlarmYaw.P25_Time_F, PeakSekibunValueChkBox.Checked);
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
         }
 
@@ -439,7 +439,7 @@ namespace MVS08
         private void V_P_SwitchChkBox_CheckedChanged(object sender, EventArgs e)
         {
             // Unlike the other conditions, clearing this one also resets the displayed channel.
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.V_P_Switch_On, V_P_SwitchChkBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)AlarmYaw.V_P_Switch, V_P_SwitchChkBox.Checked);
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
 
             //エリア領域の表示
@@ -450,14 +450,14 @@ namespace MVS08
             {
                 // With the switch off, a channel that no longer applies goes back to the lowest
                 // channel, checked against ON_V.
-                ResetSelectedCH(SelectModuleIdx, SelectSensorIdx, (int)Define.AlarmOnOffFlg.FLG.VP_Switch_On);
+                ResetSelectedCH(SelectModuleIdx, SelectSensorIdx, (int)AlarmYaw.ON_V);
             }
         }
 
         //「アラーム」立ち上がり時間、立ち上がり時間モニタチェックボックス
         private void RiseTimeCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.RiseTime_On, RiseTimeCheckBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)AlarmYaw.StartTime_Uping_Yaw, RiseTimeCheckBox.Checked);
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
             
             //エリア領域の表示
@@ -468,7 +468,7 @@ namespace MVS08
         private void FallTimeCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             // The flag must be written before the redraw so the graph shows the new state.
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.FallTime_On, FallTimeCheckBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)AlarmYaw.EndTime_Downing_Yaw, FallTimeCheckBox.Checked);
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
             //エリア領域の表示
             SettingWaveformGraph.Refresh();
@@ -477,28 +477,28 @@ namespace MVS08
             {
                 // Clearing the fall time check resets the displayed channel, checked against
                 // OFF_V.
-                ResetSelectedCH(SelectModuleIdx, SelectSensorIdx, (int)Define.AlarmOnOffFlg.FLG.FallTime_On);
+                ResetSelectedCH(SelectModuleIdx, SelectSensorIdx, (int)AlarmYaw.OFF_V);
             }
         }
 
         //「アラーム」平均値チェックボックス
         private void AvgCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.Avg_On, AvgCheckBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)AlarmYaw.AVG, AvgCheckBox.Checked);
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
         }
 
         //「アラーム」区間平均チェックボックス
         private void SectionAvgCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.SectionAvg_On, SectionAvgCheckBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)AlarmYaw.Spn_Avg, SectionAvgCheckBox.Checked);
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
         }
 
         //「アラーム」区間積分チェックボックス
         private void SectionSekibunCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.SekibunAvg_On, SectionSekibunCheckBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)AlarmYaw.Spn_Iny, SectionSekibunCheckBox.Checked);
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
         }
 
@@ -533,7 +533,7 @@ namespace MVS08
         private void MonZone_1ChkBox_CheckedChanged(object sender, EventArgs e)
         {
             //モニタする場所のArea_1を実施するかどうか
-            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)Define.AlarmOnOffFlg.MonitorFrame1_On, MonZone_1ChkBox.Checked);
+            DataGetSet.SET.FlgOnOff(ref AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg, (int)AlarmYaw.AREA_1, MonZone_1ChkBox.Checked);
             // Area 1 works the same way as area 2, on its own bit.
             VariableData.ModuleSetting.MVS08AlarmSetting[SelectSettingFileIdx, SelectModuleIdx, SelectSensorIdx].CheckFlg = AlarmSettingEdit[SelectModuleIdx, SelectSensorIdx].CheckFlg;
 

@@ -89,7 +89,7 @@ namespace MVS08
             {
                 // This mode reads from the Base sensor data of the selected module, at the
                 // cursor's X position.
-                case (int)Define.WaveformDispMode.CURSOR_TOOL:	// 床面振動
+                case (int)SettingMenuDispModeEnum.DISPMODE_YUKARI:	// 床面振動
 
                     switch (SelectModuleIdx)
                     {
@@ -119,7 +119,7 @@ namespace MVS08
 
                 // This mode reads from the Rcv sensor data and needs the sampling period in
                 // seconds for its calculation.
-                case (int)Define.WaveformDispMode.INTERGRAL_CURSOR:	// 床版変位2
+                case (int)SettingMenuDispModeEnum.DISPMODE_KANAN:	// 床版変位2
 
                     // The interval is stored in milliseconds. Converting it to seconds keeps the
                     // result in per-second units; for example, a 10 ms interval becomes 0.01 s.

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using NationalInstruments.UI;
 using System.Reflection;
 using MVS08.Class;
+using MVS08.BLL;
 using NationalInstruments.UI.WindowsForms;
 
 

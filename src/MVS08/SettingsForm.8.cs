@@ -127,7 +127,7 @@ namespace MVS08
                 {
                     // The sensor type is compared against the combo-box index of UPP_01, not
                     // against the stored code.
-                    if (MVS08SettingEdit.M1SensorType[i] == (int)Define.SettingFormIdx.SensorMeasureTypeComboList.Press_UPP01)
+                    if (MVS08SettingEdit.M1SensorType[i] == (int)DefineData.CheckBoxSensorMeasureIndex.UPP_01)
                     {
                         //---==　< 最終演算値 >
                         MVS08SettingEdit.M1UpperLimitV[i] = VariableData.SensorMeasureType_UPP01.FinalCalculateMagnification;
@@ -144,7 +144,7 @@ namespace MVS08
                         VariableData.ModuleSetting.MVS08ModuleSetting[SelectSettingFileIdx].M1LowerLimitV[i] = MVS08SettingEdit.M1LowerLimitV[i];
                     }
 
-                    if (MVS08SettingEdit.M2SensorType[i] == (int)Define.SettingFormIdx.SensorMeasureTypeComboList.Press_UPP01)
+                    if (MVS08SettingEdit.M2SensorType[i] == (int)DefineData.CheckBoxSensorMeasureIndex.UPP_01)
                     {
                         //---==　< 最終演算値 >
                         MVS08SettingEdit.M2UpperLimitV[i] = VariableData.SensorMeasureType_UPP01.FinalCalculateMagnification;
@@ -159,7 +159,7 @@ namespace MVS08
                         VariableData.ModuleSetting.MVS08ModuleSetting[SelectSettingFileIdx].M2LowerLimitV[i] = MVS08SettingEdit.M2LowerLimitV[i];
                     }
 
-                    if (MVS08SettingEdit.M3SensorType[i] == (int)Define.SettingFormIdx.SensorMeasureTypeComboList.Press_UPP01)
+                    if (MVS08SettingEdit.M3SensorType[i] == (int)DefineData.CheckBoxSensorMeasureIndex.UPP_01)
                     {
                         //---==　< 最終演算値 >
                         MVS08SettingEdit.M3UpperLimitV[i] = VariableData.SensorMeasureType_UPP01.FinalCalculateMagnification;
@@ -196,7 +196,7 @@ namespace MVS08
 
                 // Every item of the list is unchecked, for all modules, before the selected
                 // module's block is checked again.
-                for (int i = 0; i < ((int)Define.MVS08SystemInf.SensorMaxNum); i++)
+                for (int i = 0; i < ((int)DefineData.IO_UnitNumDef.Max); i++)
                 {
                     ChSelect2CheckedListBox.SetItemChecked(i, false);
                 }
@@ -338,7 +338,7 @@ namespace MVS08
             int iChkCnt = 0;
             try
             {
-                for (int i = 0; i < ((int)Define.MVS08SystemInf.SensorMaxNum); i++)
+                for (int i = 0; i < ((int)DefineData.IO_UnitNumDef.Max); i++)
                 {
                     if (ChSelect2CheckedListBox.GetItemChecked(i) == true)
                     {
@@ -409,7 +409,7 @@ namespace MVS08
                             {
                                 // With Lamp, a port is cleared only when both channel words match
                                 // exactly. A partial overlap leaves both ports unchanged.
-                                case (int)Define.SettingFormIdx.IO_SettingVpSelect.CH_SELECT:
+                                case (int)DefineData.OutCtrlSignalCheck.Lamp:
                                     //選択チャンネルが完全に一致する場合は重複先のポートをクリア
                                     if ((iSelectCh1_Ch16 == IO_PortSettingEdit[SelectModuleIdx, i].OutVpSelectCh1_Ch16) &&
                                         (iSelectCh17_Ch24 == IO_PortSettingEdit[SelectModuleIdx, i].OutVpSelectCh17_Ch24))
@@ -428,8 +428,8 @@ namespace MVS08
                                     }
                                     break;
 
-                                case (int)Define.SettingFormIdx.IO_SettingVpSelect.COMM_OR:
-                                case (int)Define.SettingFormIdx.IO_SettingVpSelect.COMM_AND:
+                                case (int)DefineData.OutCtrlSignalCheck.Fail:
+                                case (int)DefineData.OutCtrlSignalCheck.Pass:
                                     // With Fail or Pass, only the shared channel bits are taken
                                     // away from the other port. For example, 0x0006 & 0x0003 =
                                     // 0x0002, and the other port goes from 0x0003 to 0x0001.
@@ -591,13 +591,13 @@ namespace MVS08
                 
                 //OutSignal1とOutSignal2の表示を設定値に戻す
                 IO_SettingDataGridView["Port" + ((PortIdx[i] + 1).ToString()),
-                        (int)Define.IO_SettingDGViewSet.OutSignal1Sensor].Value
+                        (int)DefineData.IO_SettingDataGridViewRow.SignalType].Value
                 = IO_SettingOutSignal1List[VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, SelectModuleIdx, PortIdx[i]].OutSignal1Sensor];
 
 
 
                 IO_SettingDataGridView["Port" + ((PortIdx[i] + 1).ToString()),
-                        (int)Define.IO_SettingDGViewSet.OutSignal2Sensor].Value
+                        (int)DefineData.IO_SettingDataGridViewRow.OutSignal2].Value
                 = IO_SettingOutControlSignalNoneList[VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, SelectModuleIdx, PortIdx[i]].OutSignal2Sensor];
 
             }
@@ -627,11 +627,11 @@ namespace MVS08
 
                     case 1:
                         //++== < 9 chから番号付けのためIDX + 1
-                        SelectCh += ((int)Define.SensorIdx.M1_SENSOR8 + 1);
+                        SelectCh += ((int)DefineData.IO_UnitNumDef.SELECT1 + 1);
                         break;
 
                     case 2:
-                        SelectCh += ((int)Define.SensorIdx.M2_SENSOR8 + 1);
+                        SelectCh += ((int)DefineData.IO_UnitNumDef.SELECT2 + 1);
                         break;
                 }
 
@@ -642,16 +642,16 @@ namespace MVS08
                 // Every module and every port is scanned, not only the selected module. The
                 // channel numbers are absolute across modules.
                 int I = 0;
-                for (; I < ((int)Define.MVS08SystemInf.ModuleAllNum); I++)
+                for (; I < ((int)DefineData.IO_ModuleNumDef.Max); I++)
                 {
                     //全ポート調査
-                    for (int ii = 0; ii < ((int)Define.MVS08SystemInf.ModulePortNum); ii++)
+                    for (int ii = 0; ii < ((int)DefineData.IO_PortNumDef.Max); ii++)
                     {
                         // Only ports whose OutSignal1 is NML and whose OutSignal2 is set to
                         // something other than Defoult hold control-signal channels. All other
                         // ports are skipped.
-                        if ((IO_PortSettingEdit[I, ii].OutSignal1Sensor == (int)Define.SettingFormIdx.IO_SettingOutSignal1.CTRL_SIGNAL) &&
-                            (IO_PortSettingEdit[I, ii].OutSignal2Sensor != (int)Define.SettingFormIdx.IO_SettingOutControlSignal.PRODUCTION_COMP)
+                        if ((IO_PortSettingEdit[I, ii].OutSignal1Sensor == (int)DefineData.OutSignal1SensorNumDef.NML) &&
+                            (IO_PortSettingEdit[I, ii].OutSignal2Sensor != (int)DefineData.OutSignal2SensorNumDef.Defoult)
                             )
                         {
                             OutSignal2 = IO_PortSettingEdit[I, ii].OutSignal2Sensor;
@@ -702,8 +702,8 @@ namespace MVS08
                 switch (SelectedSignal2)
                 {
                     // Offset reacts only to a NonCheck item.
-                    case (int)Define.SettingFormIdx.IO_SettingOutControlSignal.VP_SW_SIGNAL:
-                        if(CheckOffItem == (int)Define.AlarmOnOffFlg.FLG.VP_Switch_On)
+                    case (int)DefineData.OutSignal2SensorNumDef.Offset:
+                        if(CheckOffItem == (int)DefineData.HanCheckNumDef.NonCheck)
                         {
                             // The callers pass only a bit that is already set in the word, so this
                             // subtraction acts as clearing that one bit.
@@ -712,8 +712,8 @@ namespace MVS08
                         }
                         break;
 
-                    case (int)Define.SettingFormIdx.IO_SettingOutControlSignal.TYPE_OPEN_SIGNAL:
-                        if(CheckOffItem == (int)Define.AlarmOnOffFlg.FLG.FallTime_On)
+                    case (int)DefineData.OutSignal2SensorNumDef.FailOut:
+                        if(CheckOffItem == (int)DefineData.HanCheckNumDef.OkCheck)
                         {
                             OutVpSelectCh = OutVpSelectCh  - Off_CH_NUM;
                             iRet = (int)DefineData.IOSettingCheckRet.OK;

@@ -28,22 +28,22 @@ namespace MVS08
             // the cell untouched.
             switch (OutSignal1Idx)
             {
-                case Define.SettingFormIdx.IO_SettingOutSignal1.UNSET:
+                case VariableData.MVS08IO_OutSignal1Item.Sensor:
                     IO_SettingDataGridView["Port" + (PortIdx + 1).ToString(), 5].Value = IO_SettingOutControlSignalNoneList[VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, ModuleIdx, PortIdx].OutSignal2Sensor]; //無し
                     break;
-                case Define.SettingFormIdx.IO_SettingOutSignal1.ALARM:
+                case VariableData.MVS08IO_OutSignal1Item.Alarm:
                     IO_SettingDataGridView["Port" + (PortIdx + 1).ToString(), 5].Value = IO_SettingOutAlarmList[VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, SelectModuleIdx, PortIdx].OutSignal2Sensor]; //アラーム種別
                     break;
-                case Define.SettingFormIdx.IO_SettingOutSignal1.STOP_SIGNAL:
+                case VariableData.MVS08IO_OutSignal1Item.StopSignal:
                     IO_SettingDataGridView["Port" + (PortIdx + 1).ToString(), 5].Value = IO_SettingOutStopSignalList[VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, SelectModuleIdx, PortIdx].OutSignal2Sensor]; //停止
                     break;
-                case Define.SettingFormIdx.IO_SettingOutSignal1.NORMAL_SIGNAL:
+                case VariableData.MVS08IO_OutSignal1Item.NormalSignal:
                     IO_SettingDataGridView["Port" + (PortIdx + 1).ToString(), 5].Value = IO_SettingOutNormalSignalList[VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, SelectModuleIdx, PortIdx].OutSignal2Sensor]; //正常
                     break;
-                case Define.SettingFormIdx.IO_SettingOutSignal1.ERROR_SIGNAL:
+                case VariableData.MVS08IO_OutSignal1Item.ErrorSignal:
                     IO_SettingDataGridView["Port" + (PortIdx + 1).ToString(), 5].Value = IO_SettingOutErrorSignalList[VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, SelectModuleIdx, PortIdx].OutSignal2Sensor]; //エラー
                     break;
-                case Define.SettingFormIdx.IO_SettingOutSignal1.CTRL_SIGNAL:
+                case VariableData.MVS08IO_OutSignal1Item.ControlOutput:
                     IO_SettingDataGridView["Port" + (PortIdx + 1).ToString(), 5].Value = IO_SettingOutControlSignalList[VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, SelectModuleIdx, PortIdx].OutSignal2Sensor]; //制御出力
                     break;
             }
@@ -67,14 +67,14 @@ namespace MVS08
             // Column 6 holds the output channel. Only control output ports set to Normal or
             // ErrorNormal get a real channel entry. Every other case forces OutCtrlSignalSensor to
             // None in both the edit copy and the stored setting, and shows the None list entry.
-            if (OutSignal1Idx == Define.SettingFormIdx.IO_SettingOutSignal1.CTRL_SIGNAL)
+            if (OutSignal1Idx == VariableData.MVS08IO_OutSignal1Item.ControlOutput)
             {
                 //出力制御/動作条件: 制御出力
 
                 switch (OutSignal2Idx)
                 {
-                    case Define.SettingFormIdx.IO_SettingOutControlSignal.VP_SW_SIGNAL:
-                    case Define.SettingFormIdx.IO_SettingOutControlSignal.TYPE_OPEN_SIGNAL:
+                    case VariableData.MVS08IO_ControlOutputSignal.Normal:
+                    case VariableData.MVS08IO_ControlOutputSignal.ErrorNormal:
 
                         //出力制御信号の出力: 正常時/異常時和
 
@@ -205,8 +205,8 @@ namespace MVS08
                 // combination has its channel rows cleared.
                 switch (VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, SelectModuleIdx, i].OutSignal1Sensor)
                 {
-                    case Define.SettingFormIdx.IO_SettingOutSignal1.ALARM: //アラーム
-                        if (VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, SelectModuleIdx, i].OutSignal2Sensor == Define.SettingFormIdx.IO_SettingOutAlarm.CH_SELECT)
+                    case VariableData.MVS08IO_OutSignal1Item.Alarm: //アラーム
+                        if (VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, SelectModuleIdx, i].OutSignal2Sensor == VariableData.MVS08IO_SensorInspectionAndAlarmSignal.Alarm)
                         {
                             SetIO_DataGridViewAlarmChCheckList(i);
                         }
@@ -215,11 +215,11 @@ namespace MVS08
                             SetIO_PortChCheckClear(i);
                         }
                         break;
-                    case Define.SettingFormIdx.IO_SettingOutSignal1.CTRL_SIGNAL: //制御出力
+                    case VariableData.MVS08IO_OutSignal1Item.ControlOutput: //制御出力
                         switch (VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, SelectModuleIdx, i].OutSignal2Sensor)
                         {
-                            case Define.SettingFormIdx.IO_SettingOutControlSignal.VP_SW_SIGNAL: //正常時
-                            case Define.SettingFormIdx.IO_SettingOutControlSignal.TYPE_OPEN_SIGNAL: //異常時和
+                            case VariableData.MVS08IO_ControlOutputSignal.Normal: //正常時
+                            case VariableData.MVS08IO_ControlOutputSignal.ErrorNormal: //異常時和
                                 SetIO_DataGridViewCtrlSignalChCheckList(i);
                                 break;
                             default:
@@ -343,12 +343,12 @@ namespace MVS08
             for (i = 0; i < 10; i++)
             {
                 //出力制御信号の出力(Ch1-Ch24)が選択されたタイミングで、CHを表示させる信号を手動で作成する。
-                if(VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, ModuleIdx, i].OutSignal1Sensor == Define.SettingFormIdx.IO_SettingOutSignal1.CTRL_SIGNAL)
+                if(VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, ModuleIdx, i].OutSignal1Sensor == VariableData.MVS08IO_OutSignal1Item.ControlOutput)
                 {
                     switch (VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, ModuleIdx, i].OutSignal2Sensor)
                     {
-                        case Define.SettingFormIdx.IO_SettingOutControlSignal.VP_SW_SIGNAL: //正常時
-                        case Define.SettingFormIdx.IO_SettingOutControlSignal.TYPE_OPEN_SIGNAL: //異常時和
+                        case VariableData.MVS08IO_ControlOutputSignal.Normal: //正常時
+                        case VariableData.MVS08IO_ControlOutputSignal.ErrorNormal: //異常時和
                                 // A port set to Normal or ErrorNormal control output with no
                                 // channel source is switched to VpSelect. Both selection words are
                                 // cleared, so the port shows all 24 channels off rather than a
@@ -357,7 +357,7 @@ namespace MVS08
                                 if (VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, ModuleIdx, i].OutCtrlSignalSensor == VariableData.MVS08IO_ControlOutputCh.VpTbl.No.None)
                                 {
                                     //無しの時Vp選択に設定する。
-                                    IO_PortSettingEdit[ModuleIdx, i].OutCtrlSignalSensor = Define.SettingFormIdx.IO_SettingVpSelect.CH_SELECT;
+                                    IO_PortSettingEdit[ModuleIdx, i].OutCtrlSignalSensor = VariableData.MVS08IO_ControlOutputCh.VpTbl.No.VpSelect;
                                     VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, ModuleIdx, i].OutCtrlSignalSensor = IO_PortSettingEdit[ModuleIdx, i].OutCtrlSignalSensor;
 
                                     IO_PortSettingEdit[ModuleIdx, i].OutVpSelectCh1_Ch16 = 0;
@@ -381,7 +381,7 @@ namespace MVS08
 
             // The checked list only shows the port picked in the output selector. When that port
             // is on VpSelect with no bits set, every checkbox is unchecked to match.
-            if (VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, ModuleIdx, OutputPortSelectSelectedIndex].OutCtrlSignalSensor == Define.SettingFormIdx.IO_SettingVpSelect.CH_SELECT)
+            if (VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, ModuleIdx, OutputPortSelectSelectedIndex].OutCtrlSignalSensor == VariableData.MVS08IO_ControlOutputCh.VpTbl.No.VpSelect)
             {
                 if (VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, ModuleIdx, OutputPortSelectSelectedIndex].OutVpSelectCh1_Ch16 == 0 &&
                     VariableData.ModuleSetting.MVS08IO_PortSetting[SelectSettingFileIdx, ModuleIdx, OutputPortSelectSelectedIndex].OutVpSelectCh17_Ch24 == 0)

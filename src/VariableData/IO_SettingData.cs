@@ -60,6 +60,36 @@ namespace VariableData
     }
 
     /// <summary>
+    /// 出力信号1（OutSignal1Sensor）
+    /// </summary>
+    public class MVS08IO_OutSignal1Item
+    {
+        public const int Sensor = 0;
+        public const int Alarm = 1;
+        public const int StopSignal = 2;
+        public const int NormalSignal = 3;
+        public const int ErrorSignal = 4;
+        public const int ControlOutput = 5;
+    }
+
+    /// <summary>
+    /// 制御出力の信号（OutSignal2Sensor）
+    /// </summary>
+    public class MVS08IO_ControlOutputSignal
+    {
+        public const int Normal = 0;
+        public const int ErrorNormal = 1;
+    }
+
+    /// <summary>
+    /// アラーム出力の信号（OutSignal2Sensor）
+    /// </summary>
+    public class MVS08IO_SensorInspectionAndAlarmSignal
+    {
+        public const int Alarm = 3;
+    }
+
+    /// <summary>
     /// 制御出力ポートのCH選択元（OutCtrlSignalSensor）
     /// </summary>
     public class MVS08IO_ControlOutputCh
@@ -69,9 +99,13 @@ namespace VariableData
             public class No
             {
                 /// <summary>
-                /// CH選択元なし（CH選択は Define.SettingFormIdx.IO_SettingVpSelect）
+                /// CH選択元なし
                 /// </summary>
                 public const int None = 0;
+                /// <summary>
+                /// CH選択
+                /// </summary>
+                public const int VpSelect = 1;
             }
         }
     }
