@@ -310,7 +310,7 @@ namespace Define
         public class Ch
         {
             /// <summary>
-            /// 各モジュールの先頭CH（全CH通しの番号）
+            /// 全CH通しの番号（各モジュールの先頭CH、CH数、CH1とCH16）
             /// </summary>
             public const int Set1 = 0;
             public const int Set2 = 8;
