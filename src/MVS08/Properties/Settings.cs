@@ -1,7 +1,7 @@
 //------------------------------------------------------------------------------
 // ユーザー設定 (user.config に保存)。プログラムが使う 206 項目。
 // 既定値は、コードが名前を挙げている値 (Define の定数、各変数の初期値、デザイナの値) があればそれ、
-// なければ型の既定値。
+// なければ型の既定値。センサーの線の色 (M1SensorColor1 ～ M3SensorColor8) は、黒い背景に見える 8 色。
 //------------------------------------------------------------------------------
 
 namespace MVS08.Properties {
@@ -643,7 +643,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Red")]
         public global::System.Drawing.Color M1SensorColor1 {
             get {
                 return ((global::System.Drawing.Color)(this["M1SensorColor1"]));
@@ -655,7 +655,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Lime")]
         public global::System.Drawing.Color M1SensorColor2 {
             get {
                 return ((global::System.Drawing.Color)(this["M1SensorColor2"]));
@@ -667,7 +667,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Yellow")]
         public global::System.Drawing.Color M1SensorColor3 {
             get {
                 return ((global::System.Drawing.Color)(this["M1SensorColor3"]));
@@ -679,7 +679,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Cyan")]
         public global::System.Drawing.Color M1SensorColor4 {
             get {
                 return ((global::System.Drawing.Color)(this["M1SensorColor4"]));
@@ -691,7 +691,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Magenta")]
         public global::System.Drawing.Color M1SensorColor5 {
             get {
                 return ((global::System.Drawing.Color)(this["M1SensorColor5"]));
@@ -703,7 +703,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Orange")]
         public global::System.Drawing.Color M1SensorColor6 {
             get {
                 return ((global::System.Drawing.Color)(this["M1SensorColor6"]));
@@ -715,7 +715,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DodgerBlue")]
         public global::System.Drawing.Color M1SensorColor7 {
             get {
                 return ((global::System.Drawing.Color)(this["M1SensorColor7"]));
@@ -727,7 +727,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
         public global::System.Drawing.Color M1SensorColor8 {
             get {
                 return ((global::System.Drawing.Color)(this["M1SensorColor8"]));
@@ -943,7 +943,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Red")]
         public global::System.Drawing.Color M2SensorColor1 {
             get {
                 return ((global::System.Drawing.Color)(this["M2SensorColor1"]));
@@ -955,7 +955,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Lime")]
         public global::System.Drawing.Color M2SensorColor2 {
             get {
                 return ((global::System.Drawing.Color)(this["M2SensorColor2"]));
@@ -967,7 +967,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Yellow")]
         public global::System.Drawing.Color M2SensorColor3 {
             get {
                 return ((global::System.Drawing.Color)(this["M2SensorColor3"]));
@@ -979,7 +979,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Cyan")]
         public global::System.Drawing.Color M2SensorColor4 {
             get {
                 return ((global::System.Drawing.Color)(this["M2SensorColor4"]));
@@ -991,7 +991,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Magenta")]
         public global::System.Drawing.Color M2SensorColor5 {
             get {
                 return ((global::System.Drawing.Color)(this["M2SensorColor5"]));
@@ -1003,7 +1003,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Orange")]
         public global::System.Drawing.Color M2SensorColor6 {
             get {
                 return ((global::System.Drawing.Color)(this["M2SensorColor6"]));
@@ -1015,7 +1015,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DodgerBlue")]
         public global::System.Drawing.Color M2SensorColor7 {
             get {
                 return ((global::System.Drawing.Color)(this["M2SensorColor7"]));
@@ -1027,7 +1027,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
         public global::System.Drawing.Color M2SensorColor8 {
             get {
                 return ((global::System.Drawing.Color)(this["M2SensorColor8"]));
@@ -1243,7 +1243,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Red")]
         public global::System.Drawing.Color M3SensorColor1 {
             get {
                 return ((global::System.Drawing.Color)(this["M3SensorColor1"]));
@@ -1255,7 +1255,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Lime")]
         public global::System.Drawing.Color M3SensorColor2 {
             get {
                 return ((global::System.Drawing.Color)(this["M3SensorColor2"]));
@@ -1267,7 +1267,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Yellow")]
         public global::System.Drawing.Color M3SensorColor3 {
             get {
                 return ((global::System.Drawing.Color)(this["M3SensorColor3"]));
@@ -1279,7 +1279,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Cyan")]
         public global::System.Drawing.Color M3SensorColor4 {
             get {
                 return ((global::System.Drawing.Color)(this["M3SensorColor4"]));
@@ -1291,7 +1291,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Magenta")]
         public global::System.Drawing.Color M3SensorColor5 {
             get {
                 return ((global::System.Drawing.Color)(this["M3SensorColor5"]));
@@ -1303,7 +1303,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Orange")]
         public global::System.Drawing.Color M3SensorColor6 {
             get {
                 return ((global::System.Drawing.Color)(this["M3SensorColor6"]));
@@ -1315,7 +1315,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("DodgerBlue")]
         public global::System.Drawing.Color M3SensorColor7 {
             get {
                 return ((global::System.Drawing.Color)(this["M3SensorColor7"]));
@@ -1327,7 +1327,7 @@ namespace MVS08.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("White")]
         public global::System.Drawing.Color M3SensorColor8 {
             get {
                 return ((global::System.Drawing.Color)(this["M3SensorColor8"]));
