@@ -17,6 +17,15 @@ namespace MVS08.Properties {
             }
         }
         
+        // Under Mono a setting still at its default value is saved empty, and an empty colour or text is read back
+        // at the next start in place of the default: each value is set once before it is saved.
+        protected override void OnSettingsSaving(object sender, global::System.ComponentModel.CancelEventArgs e) {
+            foreach (global::System.Configuration.SettingsPropertyValue value in this.PropertyValues) {
+                value.PropertyValue = value.PropertyValue;
+            }
+            base.OnSettingsSaving(sender, e);
+        }
+        
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
