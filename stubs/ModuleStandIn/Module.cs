@@ -1,12 +1,14 @@
 // Stand-in for the measuring modules: one module. It connects to the program from its own local
 // address (reconnecting when the connection drops), sends the status message I every second,
-// answers the program's commands, keeps the settings the program downloads (10 slots) and sends
-// them back on request, takes firmware lines, and runs shots (A, B..., C, T; see Shot.cs).
+// answers the program's commands, keeps the settings the program downloads (10 slots) across restarts
+// (in ModuleN.settings beside the stand-in) and sends them back on request, takes firmware lines, and
+// runs shots (A, B..., C, T; see Shot.cs).
 // Frames: STX "," command ["," field]* "," checksum "," ETX in Shift-JIS; the checksum is the low
 // byte of the byte sum of "," command ["," field]* ",".
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -35,6 +37,7 @@ namespace ModuleStandIn
         // Kept settings per slot, as the records were downloaded: "E1".."E3", "K1".."K24", "M1".."M30", "L1".."L24".
         readonly Dictionary<string, string>[] slots = new Dictionary<string, string>[10];
         int useSlot;
+        readonly string settingsFile;               // the kept settings: the slot in use, then slot, key and record a line
         int firmwareLines = -1;                     // -1: no firmware update running
         volatile bool shotRunning, abortShot;
         DateTime lastShotEnd = DateTime.MinValue, lastTrigger = DateTime.MinValue;
@@ -46,6 +49,28 @@ namespace ModuleStandIn
             this.server = server;
             this.port = port;
             for (int i = 0; i < slots.Length; i++) slots[i] = new Dictionary<string, string>();
+            settingsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Module" + no + ".settings");
+            LoadSettings();
+        }
+
+        void LoadSettings()
+        {
+            if (!File.Exists(settingsFile)) return;
+            string[] lines = File.ReadAllLines(settingsFile, Enc);
+            useSlot = int.Parse(lines[0]);
+            foreach (string line in lines.Skip(1))
+            {
+                string[] f = line.Split(new[] { '\t' }, 3);
+                slots[int.Parse(f[0])][f[1]] = f[2];
+            }
+        }
+
+        void SaveSettings()
+        {
+            List<string> lines = new List<string> { useSlot.ToString() };
+            for (int slot = 0; slot < slots.Length; slot++)
+                foreach (KeyValuePair<string, string> kept in slots[slot]) lines.Add(slot + "\t" + kept.Key + "\t" + kept.Value);
+            File.WriteAllLines(settingsFile, lines, Enc);
         }
 
         public void Start()
@@ -213,11 +238,13 @@ namespace ModuleStandIn
                     int slot;
                     if (f.Length > 17 && int.TryParse(f[17], out slot) && slot >= 0 && slot < slots.Length) useSlot = slot;
                     slots[useSlot]["E" + f[13].Trim()] = data;
+                    SaveSettings();
                     break;
                 case "K":
                 case "M":
                 case "L":
                     slots[useSlot][f[0] + int.Parse(f[1])] = data;
+                    SaveSettings();
                     break;
                 case "D":
                     SendSettings();
