@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -24,23 +23,13 @@ namespace MVS08.Tests
         private const string ModuleName = "Mod1";
         private const string ResultTime = "2024-01-05 10:20:30";
 
-        private static object Call(object obj, string name, params object[] args)
-        {
-            return obj.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(obj, args);
-        }
-
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         /// <summary>Sends one frame (STX,cmd,fields,checksum,ETX) from module 1.</summary>
         private static void Receive(MainForm form, string data)
         {
             byte[] bytes;
             SocketComm.SocketSnd.SetSendData(data, out bytes);
             string frame = Define.CommonData.CommEnc.GetString(bytes);
-            Call(form, "MVS08RcvStep", data.Split(',')[0], frame, 1);
+            UI.Call(form, "MVS08RcvStep", data.Split(',')[0], frame, 1);
         }
 
         /// <summary>B: counter, DC in, DC out, count, then 8 sensors x 10 slots (sensor-major).</summary>
@@ -145,9 +134,9 @@ namespace MVS08.Tests
             VariableData.MVS08Data.MeasureTimeMsecCntM1 = 12300;
 
             MainForm form = new MainForm();
-            Call(form, "InitMainGraphYAxis");
-            Call(form, "InitSubGraphYAxis");
-            Call(form, "MakeWaveFormProt");
+            UI.Call(form, "InitMainGraphYAxis");
+            UI.Call(form, "InitSubGraphYAxis");
+            UI.Call(form, "MakeWaveFormProt");
             return form;
         }
 
@@ -198,10 +187,10 @@ namespace MVS08.Tests
         {
             for (int s = 0; s < 8; s++)
             {
-                Assert.Equal(Peak(raw, s).ToString("0.00"), Find<TextBox>(form, "PeakM1Sen" + (s + 1) + "TextBox").Text);
-                Assert.Equal(Peak(raw, s).ToString("0.00"), Find<TextBox>(form, "PeakM1Sen" + (s + 1) + "_2TextBox").Text);
-                Assert.Equal(Integral(raw, s).ToString("0.0"), Find<TextBox>(form, "IntegralM1Sen" + (s + 1) + "TextBox").Text);
-                Assert.Equal(Integral(raw, s).ToString("0.0"), Find<TextBox>(form, "IntegralM1Sen" + (s + 1) + "_2TextBox").Text);
+                Assert.Equal(Peak(raw, s).ToString("0.00"), UI.Find<TextBox>(form, "PeakM1Sen" + (s + 1) + "TextBox").Text);
+                Assert.Equal(Peak(raw, s).ToString("0.00"), UI.Find<TextBox>(form, "PeakM1Sen" + (s + 1) + "_2TextBox").Text);
+                Assert.Equal(Integral(raw, s).ToString("0.0"), UI.Find<TextBox>(form, "IntegralM1Sen" + (s + 1) + "TextBox").Text);
+                Assert.Equal(Integral(raw, s).ToString("0.0"), UI.Find<TextBox>(form, "IntegralM1Sen" + (s + 1) + "_2TextBox").Text);
             }
         }
 
@@ -259,8 +248,8 @@ namespace MVS08.Tests
                 }
                 AssertRows(first, MainForm.RcvSensorDataM1);
                 AssertPeakIntegralBoxes(form, first);
-                Assert.Equal("1", Find<TextBox>(form, "ShotOkTextBox").Text);
-                Assert.Equal("0", Find<TextBox>(form, "ShotNgTextBox").Text);
+                Assert.Equal("1", UI.Find<TextBox>(form, "ShotOkTextBox").Text);
+                Assert.Equal("0", UI.Find<TextBox>(form, "ShotNgTextBox").Text);
 
                 // saved: the result line in the month's log, the shot's samples in the all-waveform file
                 string logPath = DataGetSet.GET.DirYYYYMMName2(DateTime.Parse(ResultTime)) + "\\" + DataGetSet.GET.MeasureFileName(ModuleName, 0, 5);
@@ -282,8 +271,8 @@ namespace MVS08.Tests
                 }
                 AssertRows(second, MainForm.RcvSensorDataM1);
                 AssertPeakIntegralBoxes(form, second);
-                Assert.Equal("1", Find<TextBox>(form, "ShotOkTextBox").Text);
-                Assert.Equal("1", Find<TextBox>(form, "ShotNgTextBox").Text);
+                Assert.Equal("1", UI.Find<TextBox>(form, "ShotOkTextBox").Text);
+                Assert.Equal("1", UI.Find<TextBox>(form, "ShotNgTextBox").Text);
                 AssertWaveformCsv(FilePath(dayDir, 1, 6), second, 6);
                 AssertWaveformCsv(FilePath(dayDir, 2, 6), second, 6);
                 Assert.Equal(Enumerable.Range(0, SampleCnt).Select(k => Value(first, 0, k)), MainForm.SensorDataOverWritePlot[0, 0].GetYData());

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,53 +15,24 @@ namespace MVS08.Tests
     [Collection("Forms")]
     public class MenuTests
     {
-        private static object Call(object obj, string name, params object[] args)
-        {
-            return obj.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(obj, args);
-        }
-
-        private static object Field(object obj, string name)
-        {
-            return obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(obj);
-        }
-
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
-        /// <summary>Runs answer once on the first shown form of type T.</summary>
-        private static void Answer<T>(Action<T> answer) where T : Form
-        {
-            EventHandler idle = null;
-            idle = (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form == null) return;
-                Application.Idle -= idle;
-                answer(form);
-            };
-            Application.Idle += idle;
-        }
-
         /// <summary>Sets both thresholds through the menu handler, on the screen style chosen.</summary>
         private static void SetThresholds(MainForm main, int style, int low, int stop)
         {
-            Answer<DiskSpaceSettingForm>(f =>
+            UI.Answer<DiskSpaceSettingForm>(f =>
             {
                 if (style == (int)Define.DiskSpaceSettingForm.DiskSpaceSettingSliderForm)
                 {
-                    Find<TrackBar>(f, "LowFreeDiskSpaceTrackBar").Value = low;
-                    Find<TrackBar>(f, "SaveStopTrackBar").Value = stop;
+                    UI.Find<TrackBar>(f, "LowFreeDiskSpaceTrackBar").Value = low;
+                    UI.Find<TrackBar>(f, "SaveStopTrackBar").Value = stop;
                 }
                 else
                 {
-                    Find<NumericUpDown>(f, "LowFreeDiskSpaceNumUpDwn").Value = low;
-                    Find<NumericUpDown>(f, "SaveStopNumUpDwn").Value = stop;
+                    UI.Find<NumericUpDown>(f, "LowFreeDiskSpaceNumUpDwn").Value = low;
+                    UI.Find<NumericUpDown>(f, "SaveStopNumUpDwn").Value = stop;
                 }
-                Find<Button>(f, "OK_DiskSpaceBtn").PerformClick();
+                UI.Find<Button>(f, "OK_DiskSpaceBtn").PerformClick();
             });
-            Call(main, "SaveStopDiskspaceToolStrip_Click", main, EventArgs.Empty);
+            UI.Call(main, "SaveStopDiskspaceToolStrip_Click", main, EventArgs.Empty);
         }
 
         [Theory]
@@ -79,7 +49,7 @@ namespace MVS08.Tests
 
             using (MainForm main = new MainForm())
             {
-                Label judge = (Label)Field(main, "DiskSpaceJudgeLabel");
+                Label judge = (Label)UI.Field(main, "DiskSpaceJudgeLabel");
 
                 // the free space lies below the low threshold but above the save-stop one
                 SetThresholds(main, style, freePer + 1, 0);
@@ -105,19 +75,19 @@ namespace MVS08.Tests
             using (MainForm main = new MainForm())
             {
                 DataGetSet.SET.SetUnitCaption();
-                Call(main, "InitMainGraphYAxis");
-                Call(main, "InitSubGraphYAxis");
-                Call(main, "MakeWaveFormProt");
+                UI.Call(main, "InitMainGraphYAxis");
+                UI.Call(main, "InitSubGraphYAxis");
+                UI.Call(main, "MakeWaveFormProt");
 
                 int mpaIdx = (Properties.Settings.Default.MpaRangeSelectIdx + 1) % Define.SensorSettingTbl.MpaSelectList.Length;
                 int degIdx = (Properties.Settings.Default.TempRangeSelectIdx + 1) % Define.SensorSettingTbl.DegSelectList.Length;
-                Answer<DisplaySettingsForm>(f =>
+                UI.Answer<DisplaySettingsForm>(f =>
                 {
-                    Find<ComboBox>(f, "MpaRangeComboBox").SelectedIndex = mpaIdx;
-                    Find<ComboBox>(f, "TempDegRangeComboBox").SelectedIndex = degIdx;
-                    Find<Button>(f, "OK_DispSetBtn").PerformClick();
+                    UI.Find<ComboBox>(f, "MpaRangeComboBox").SelectedIndex = mpaIdx;
+                    UI.Find<ComboBox>(f, "TempDegRangeComboBox").SelectedIndex = degIdx;
+                    UI.Find<Button>(f, "OK_DispSetBtn").PerformClick();
                 });
-                Call(main, "DisplaySettingsToolStrip_Click", main, EventArgs.Empty);
+                UI.Call(main, "DisplaySettingsToolStrip_Click", main, EventArgs.Empty);
 
                 Assert.Equal(mpaIdx, Properties.Settings.Default.MpaRangeSelectIdx);
                 Assert.Equal(Define.SensorSettingTbl.MpaSelectList[mpaIdx], MainForm.MainGraphYAxis[0].Range.Maximum);
@@ -132,14 +102,14 @@ namespace MVS08.Tests
         {
             using (MainForm main = new MainForm())
             {
-                Call(main, "WriteLog", "line 1");
-                CheckBox logCheckBox = (CheckBox)Field(main, "LogCheckBox");
+                UI.Call(main, "WriteLog", "line 1");
+                CheckBox logCheckBox = (CheckBox)UI.Field(main, "LogCheckBox");
                 logCheckBox.Checked = true;
-                LogDispForm log = (LogDispForm)Field(main, "LogDispF");
+                LogDispForm log = (LogDispForm)UI.Field(main, "LogDispF");
                 Assert.True(log.Visible);
 
-                Call(main, "WriteLog", "line 2");
-                Assert.Equal(new[] { "line 1", "line 2" }, Find<ListBox>(log, "LogListBox").Items.Cast<string>());
+                UI.Call(main, "WriteLog", "line 2");
+                Assert.Equal(new[] { "line 1", "line 2" }, UI.Find<ListBox>(log, "LogListBox").Items.Cast<string>());
 
                 logCheckBox.Checked = false;
                 Assert.False(log.Visible);

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -17,11 +16,6 @@ namespace MVS08.Tests
     [Collection("Forms")]
     public class OperationTests
     {
-        private static object Call(object obj, string name, params object[] args)
-        {
-            return obj.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(obj, args);
-        }
-
         [Fact]
         public void MainWindowTakesInputAgainAfterTheWaveformEditorIsClosed()
         {
@@ -43,8 +37,8 @@ namespace MVS08.Tests
                 using (MainForm main = new MainForm())
                 {
                     main.Show();
-                    Call(main, "WaveformEditorBtn_Click", main, EventArgs.Empty);
-                    Call(main, "CloseServer");
+                    UI.Call(main, "WaveformEditorBtn_Click", main, EventArgs.Empty);
+                    UI.Call(main, "CloseServer");
 
                     Assert.True(main.Enabled);
                 }
@@ -88,7 +82,7 @@ namespace MVS08.Tests
                         foreach (string button in new[] { "SyncClockToolStrip_Click", "ZeroResetBtn_Click", "ResetBtn_Click",
                                                           "ClearBtn_Click", "AlarmBtn_Click", "AbortShotBtn_Click" })
                         {
-                            Call(main, button, main, EventArgs.Empty);
+                            UI.Call(main, button, main, EventArgs.Empty);
                         }
 
                         // Frames are STX,cmd[,fields],CS,ETX; keep "cmd[,fields]" of each.
@@ -110,7 +104,7 @@ namespace MVS08.Tests
                 finally
                 {
                     VariableData.SocketData.ClientHandle_M1 = -1;
-                    Call(main, "CloseServer");
+                    UI.Call(main, "CloseServer");
                 }
             }
         }
@@ -128,7 +122,7 @@ namespace MVS08.Tests
                     {
                         byte[] bytes;
                         SocketComm.SocketSnd.SetSendData(status, out bytes);
-                        Call(main, "MVS08RcvStep", "I", Define.CommonData.CommEnc.GetString(bytes), 1);
+                        UI.Call(main, "MVS08RcvStep", "I", Define.CommonData.CommEnc.GetString(bytes), 1);
                         Application.DoEvents();
                     }
 
@@ -139,7 +133,7 @@ namespace MVS08.Tests
                 {
                     foreach (Form warning in Application.OpenForms.OfType<MsgDispForm_FirmwareMismatch>().ToList()) warning.Close();
                     VariableData.Mvs08System.FirmwareErrMsgDisp = false;
-                    Call(main, "CloseServer");
+                    UI.Call(main, "CloseServer");
                 }
                 Assert.False(VariableData.FormDisp.FirmErrMsgDisp);
             }

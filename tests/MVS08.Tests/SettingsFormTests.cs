@@ -41,11 +41,6 @@ namespace MVS08.Tests
             typeof(SettingsForm).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, value);
         }
 
-        static object Call(SettingsForm form, string method, params object[] args)
-        {
-            return typeof(SettingsForm).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-        }
-
         /// <summary>
         /// Sets a port of the edit copy and of the setting file data to the same input signals, as
         /// the screen keeps them.
@@ -82,7 +77,7 @@ namespace MVS08.Tests
             // The user now gives module 2 port 4 the normal trigger too.
             edit[1, 3].InSignal1Sensor = 1;
             edit[1, 3].InSignal2Sensor = 0;
-            Call(form, "TrigDuplicationChk", 3);
+            UI.Call(form, "TrigDuplicationChk", 3);
 
             // Only the port just chosen keeps the normal trigger; the other is unset, in the edit
             // copy and in the setting file data.
@@ -110,7 +105,7 @@ namespace MVS08.Tests
             // The user gives module 1 port 7 the A-side alarm clear.
             edit[0, 6].InSignal1Sensor = 2;
             edit[0, 6].InSignal2Sensor = 1;
-            Call(form, "AlarmClearDuplicationChk", 6);
+            UI.Call(form, "AlarmClearDuplicationChk", 6);
 
             Assert.Equal(2, edit[0, 6].InSignal1Sensor);
             Assert.Equal(0, edit[2, 1].InSignal1Sensor);
@@ -136,13 +131,13 @@ namespace MVS08.Tests
                 setting.M2TriggerNomalUse = 0x04;
                 Set(form, "MVS08SettingEdit", setting);
 
-                Call(form, "TriggerSettingsCheck");
+                UI.Call(form, "TriggerSettingsCheck");
                 Assert.True(TriggerExist.TrigSetErrFlg);
                 Assert.Contains("Normal Trigger", TriggerExist.ErrMsg);
 
                 // With an input port set to the normal trigger, saving goes ahead.
                 SetInput(edit, 1, 0, 1, 0);
-                Call(form, "TriggerSettingsCheck");
+                UI.Call(form, "TriggerSettingsCheck");
                 Assert.False(TriggerExist.TrigSetErrFlg);
                 Assert.Equal("", TriggerExist.ErrMsg);
             }

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using SocketComm;
 using Xunit;
@@ -132,7 +131,7 @@ namespace MVS08.Tests
                 {
                     VariableData.SocketData.ClientHandle_M2 = -1;
                     VariableData.SocketData.ServerStart = false;
-                    typeof(MainForm).GetMethod("CloseServer", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                    UI.Call(form, "CloseServer");
                 }
             }
         }
