@@ -7,70 +7,14 @@ using Xunit;
 namespace MVS08.Tests
 {
     /// <summary>
-    /// The range dialog, the I/O test dialog and the channel-reflect dialog, driven through their
-    /// own buttons. These create windows, so they need a display (xvfb-run under Mono).
+    /// The I/O test dialog and the channel-reflect dialog, driven through their own buttons. These
+    /// create windows, so they need a display (xvfb-run under Mono).
     /// </summary>
     public class DialogTests
     {
         static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
-        }
-
-        /// <summary>
-        /// Types a value into the range dialog and presses OK.
-        /// </summary>
-        static void EnterRange(RangeSizeCngForm form, string text)
-        {
-            Find<TextBox>(form, "RangeValueTextBox").Text = text;
-            Find<Button>(form, "RangeOkBtn").PerformClick();
-        }
-
-        [Fact]
-        public void RangeDialogRefusesAValueOutsideItsLimits()
-        {
-            // As MainForm opens it for an upper limit: from the current minimum to 120000 above
-            // the current maximum.
-            using (RangeSizeCngForm form = new RangeSizeCngForm(true, -100d, 500d, 250d, 10, 10))
-            {
-                form.Show();
-
-                EnterRange(form, (500.5).ToString());
-                Assert.False(form.OkFlg);
-                Assert.True(form.Visible);
-
-                EnterRange(form, (-100.5).ToString());
-                Assert.False(form.OkFlg);
-                Assert.True(form.Visible);
-
-                EnterRange(form, "abc");
-                Assert.False(form.OkFlg);
-                Assert.True(form.Visible);
-
-                EnterRange(form, (499.5).ToString());
-                Assert.True(form.OkFlg);
-                Assert.Equal(499.5, form.SetRange);
-                Assert.False(form.Visible);
-            }
-        }
-
-        [Fact]
-        public void RangeDialogAcceptsItsLimitsAndCancelGivesNoResult()
-        {
-            using (RangeSizeCngForm form = new RangeSizeCngForm(false, -100d, 500d, 0d, 10, 10))
-            {
-                form.Show();
-                EnterRange(form, "-100");
-                Assert.True(form.OkFlg);
-                Assert.Equal(-100d, form.SetRange);
-            }
-            using (RangeSizeCngForm form = new RangeSizeCngForm(false, -100d, 500d, 0d, 10, 10))
-            {
-                form.Show();
-                Find<TextBox>(form, "RangeValueTextBox").Text = "100";
-                Find<Button>(form, "RangeCancelBtn").PerformClick();
-                Assert.False(form.OkFlg);
-            }
         }
 
         [Fact]

@@ -44,5 +44,18 @@ namespace MVS08.Tests
             };
             Application.Idle += idle;
         }
+
+        /// <summary>
+        /// Added to Application.Idle: closes every shown window but the main window and the
+        /// settings screen, that is the start-up splash and messages and the quit question
+        /// (anything but No quits).
+        /// </summary>
+        internal static void CloseMessages(object sender, EventArgs e)
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is MainForm) && !(f is SettingsForm)).ToList())
+            {
+                form.Close();
+            }
+        }
     }
 }
