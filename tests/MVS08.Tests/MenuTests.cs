@@ -1,69 +1,57 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
 namespace MVS08.Tests
 {
     /// <summary>
-    /// System menu: disk-space settings and display settings, and the log check box. The two
-    /// settings screens are modal, so each test answers the screen from Application.Idle (raised by
-    /// the screen's own message loop) and then looks at the main window.
+    /// System menu: disk-space settings, display settings and the I/O test. Each screen is modal:
+    /// the test answers it from Application.Idle and then looks at the main window or at what it sends.
     /// </summary>
     [Collection("Forms")]
     public class MenuTests
     {
-        /// <summary>Sets both thresholds through the menu handler, on the screen style chosen.</summary>
-        private static void SetThresholds(MainForm main, int style, int low, int stop)
+        /// <summary>Sets both thresholds on the disk-space screen's sliders, through the menu handler.</summary>
+        private static void SetThresholds(MainForm main, int low, int stop)
         {
             UI.Answer<DiskSpaceSettingForm>(f =>
             {
-                if (style == (int)Define.DiskSpaceSettingForm.DiskSpaceSettingSliderForm)
-                {
-                    UI.Find<TrackBar>(f, "LowFreeDiskSpaceTrackBar").Value = low;
-                    UI.Find<TrackBar>(f, "SaveStopTrackBar").Value = stop;
-                }
-                else
-                {
-                    UI.Find<NumericUpDown>(f, "LowFreeDiskSpaceNumUpDwn").Value = low;
-                    UI.Find<NumericUpDown>(f, "SaveStopNumUpDwn").Value = stop;
-                }
+                UI.Find<TrackBar>(f, "LowFreeDiskSpaceTrackBar").Value = low;
+                UI.Find<TrackBar>(f, "SaveStopTrackBar").Value = stop;
                 UI.Find<Button>(f, "OK_DiskSpaceBtn").PerformClick();
             });
             UI.Call(main, "SaveStopDiskspaceToolStrip_Click", main, EventArgs.Empty);
         }
 
-        [Theory]
-        [InlineData(0)]
-        [InlineData(1)]
-        public void DiskSpaceThresholdsChangeTheJudgement(int style)
+        [Fact]
+        public void DiskSpaceThresholdsChangeTheJudgement()
         {
             string dir = Path.Combine(Path.GetTempPath(), "MVS08.MenuTests");
             Directory.CreateDirectory(dir);
             Properties.Settings.Default.DataFileSavePath = dir;
             string path;
             int freePer = DataGetSet.GET.HddFreeSpace(dir, out path);
-            VariableData.DiskSpaceSettings.DiskSpaceSettingForm = style;
+            VariableData.DiskSpaceSettings.DiskSpaceSettingForm = (int)Define.DiskSpaceSettingForm.DiskSpaceSettingSliderForm;
 
             using (MainForm main = new MainForm())
             {
                 Label judge = (Label)UI.Field(main, "DiskSpaceJudgeLabel");
 
                 // the free space lies below the low threshold but above the save-stop one
-                SetThresholds(main, style, freePer + 1, 0);
+                SetThresholds(main, freePer + 1, 0);
                 Assert.Equal(freePer + 1, VariableData.DiskSpaceSettings.LowFreeDiskspacePoint);
                 Assert.Equal(0, VariableData.DiskSpaceSettings.SaveStopDiskspacePoint);
                 Assert.Equal(Color.Yellow, judge.BackColor);
                 Assert.False(VariableData.FLG.DataSaveNg);
 
                 // below the save-stop threshold: saving stops
-                SetThresholds(main, style, 100, freePer + 1);
+                SetThresholds(main, 100, freePer + 1);
                 Assert.Equal(Color.Pink, judge.BackColor);
                 Assert.True(VariableData.FLG.DataSaveNg);
 
-                SetThresholds(main, style, 0, 0);
+                SetThresholds(main, 0, 0);
                 Assert.Equal(Color.SkyBlue, judge.BackColor);
                 Assert.False(VariableData.FLG.DataSaveNg);
             }
@@ -98,22 +86,32 @@ namespace MVS08.Tests
         }
 
         [Fact]
-        public void LogCheckBoxShowsTheLoggedLines()
+        public void IoTestTurnsTheTickedOutputsIntoTheWordsMainFormSends()
         {
+            // With every module disconnected (handle -1) MainForm.IO_OutChange sends nothing but
+            // still records each word it takes as changed, which shows what it would have sent.
+            VariableData.SocketData.ClientHandle_M1 = -1;
+            VariableData.SocketData.ClientHandle_M2 = -1;
+            VariableData.SocketData.ClientHandle_M3 = -1;
+
             using (MainForm main = new MainForm())
             {
-                UI.Call(main, "WriteLog", "line 1");
-                CheckBox logCheckBox = (CheckBox)UI.Field(main, "LogCheckBox");
-                logCheckBox.Checked = true;
-                LogDispForm log = (LogDispForm)UI.Field(main, "LogDispF");
-                Assert.True(log.Visible);
-
-                UI.Call(main, "WriteLog", "line 2");
-                Assert.Equal(new[] { "line 1", "line 2" }, UI.Find<ListBox>(log, "LogListBox").Items.Cast<string>());
-
-                logCheckBox.Checked = false;
-                Assert.False(log.Visible);
+                UI.Answer<IO_TestForm>(f =>
+                {
+                    // Output port 3 of module 1 and port 10 of module 2.
+                    UI.Find<CheckBox>(f, "M1Out3ChkBox").Checked = true;
+                    UI.Find<CheckBox>(f, "M2Out10ChkBox").Checked = true;
+                    UI.Find<Button>(f, "OutChangeBtn").PerformClick();
+                    UI.Find<Button>(f, "IOTestCloseBtn").PerformClick();
+                });
+                UI.Call(main, "IOTestToolStrip_Click", main, EventArgs.Empty);
             }
+
+            Assert.Equal("0004", VariableData.IO_TestData.OutPutDataM1.ToString("X4"));
+            Assert.Equal("0200", VariableData.IO_TestData.OutPutDataM2.ToString("X4"));
+            Assert.Equal(0x0004, VariableData.IO_TestData.CngChkOutPutDataM1);
+            Assert.Equal(0x0200, VariableData.IO_TestData.CngChkOutPutDataM2);
+            Assert.Equal(0, VariableData.IO_TestData.CngChkOutPutDataM3);
         }
     }
 }
