@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.Windows.Forms;
 using DataGetSet;
 using FileClass;
 using VariableData;
@@ -9,8 +10,8 @@ using Xunit;
 namespace MVS08.Tests
 {
     /// <summary>
-    /// The settings screen's checks on the I/O tab and before saving, run on a SettingsForm whose
-    /// constructor was not run (no window is made), and the setting file the screen saves.
+    /// The settings screen: its checks on the I/O tab and before saving, run on a SettingsForm whose
+    /// constructor was not run (no window is made), the reflect button, and the setting file it saves.
     /// </summary>
     public class SettingsFormTests : IDisposable
     {
@@ -144,6 +145,52 @@ namespace MVS08.Tests
             finally
             {
                 settings.LanguageSelectIdx = language;
+            }
+        }
+
+        [Fact]
+        public void ReflectCopiesTheSensorSettingsToTheChannelsTickedInItsDialog()
+        {
+            Application.Idle += UI.CloseMessages;
+            MainForm main = new MainForm();
+            SettingsForm form = new SettingsForm(main);
+            try
+            {
+                main.Show();
+                form.Show();
+                Application.Idle -= UI.CloseMessages;
+
+                // The screen opens on module 1, sensor 1: it is the source, with type 5 and its
+                // use box off.
+                SettingData edit = (SettingData)UI.Field(form, "MVS08SettingEdit");
+                edit.M1SensorType[0] = 5;
+                edit.M1SensorUse = 0xFF;
+                edit.M3SensorUse = 0xFF;
+                Set(form, "MVS08SettingEdit", edit);
+                UI.Find<CheckBox>(form, "SensorUseCheckBox").Checked = false;
+                // Sensor 2 of module 1 and sensor 2 of module 3 are ticked.
+                UI.Answer<ChReflectForm>(f =>
+                {
+                    UI.Find<CheckBox>(f, "Ch2ChkBox").Checked = true;
+                    UI.Find<CheckBox>(f, "Ch18ChkBox").Checked = true;
+                    UI.Find<Button>(f, "ChReflectOkBtn").PerformClick();
+                });
+                UI.Call(form, "SensorReflectBtn_Click", form, EventArgs.Empty);
+
+                SettingData stored = ModuleSetting.MVS08ModuleSetting[(int)UI.Field(form, "SelectSettingFileIdx")];
+                Assert.Equal(5, stored.M1SensorType[1]);
+                Assert.Equal(5, stored.M3SensorType[1]);
+                Assert.Equal(0xFD, stored.M1SensorUse);
+                Assert.Equal(0xFD, stored.M3SensorUse);
+            }
+            finally
+            {
+                Application.Idle -= UI.CloseMessages;
+                form.Dispose();
+                UI.Call(main, "CloseServer");
+                main.Dispose();
+                // The edit copy shares its arrays with the main window's settings.
+                SET.SettingDataInitSet(ref MainForm.MVS08Setting);
             }
         }
 
