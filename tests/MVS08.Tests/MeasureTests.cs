@@ -35,7 +35,7 @@ namespace MVS08.Tests
         /// <summary>B: counter, DC in, DC out, count, then 8 sensors x 10 slots (sensor-major).</summary>
         private static string BPacket(int counter, int[,] raw, int start, int count)
         {
-            var fields = new List<string> { "B", counter.ToString("X"), "0", "0", count.ToString("X") };
+            List<string> fields = new List<string> { "B", counter.ToString("X"), "0", "0", count.ToString("X") };
             for (int s = 0; s < 8; s++)
             {
                 for (int slot = 0; slot < 10; slot++)
@@ -171,13 +171,13 @@ namespace MVS08.Tests
             // what the program computed from the samples while they arrived
             AssertPeakIntegralBoxes(form, raw);
 
-            var c = new List<string> { "C", shot.ToString("X"), ok.ToString("X"), ngCnt.ToString("X"), ng ? "1" : "0" };
+            List<string> c = new List<string> { "C", shot.ToString("X"), ok.ToString("X"), ngCnt.ToString("X"), ng ? "1" : "0" };
             for (int s = 0; s < 8; s++) c.Add(Peak(raw, s).ToString("0.00"));
             for (int s = 0; s < 8; s++) c.Add(Integral(raw, s).ToString("0.0"));
             Receive(form, string.Join(",", c));
 
             // Time, Interval, Trigger, Shot, Result, Error, CH1..8_Result, CH1..8_Peak
-            var t = new List<string> { "T", "1", ResultTime, IntervalMs.ToString(), "0", shot.ToString(), ng ? " NG" : " OK", "0" };
+            List<string> t = new List<string> { "T", "1", ResultTime, IntervalMs.ToString(), "0", shot.ToString(), ng ? " NG" : " OK", "0" };
             for (int s = 0; s < 8; s++) t.Add(Peak(raw, s) > NgLimit ? "NG" : "OK");
             for (int s = 0; s < 8; s++) t.Add(Peak(raw, s).ToString("0.00"));
             Receive(form, string.Join(",", t));
@@ -212,7 +212,7 @@ namespace MVS08.Tests
         {
             Assert.True(File.Exists(path), path);
 
-            var rows = new List<List<double>>();
+            List<List<double>> rows = new List<List<double>>();
             string[] unit = new string[9];
             int moduleNo;
             string recInf;

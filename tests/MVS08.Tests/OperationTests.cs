@@ -22,13 +22,19 @@ namespace MVS08.Tests
             VariableData.FLG.MonitorWaveFormShow = false;
             // Answers every other window as it shows: the start-up messages are closed, the editor
             // with its Close button (which hides it).
+            bool editorShown = false;
             EventHandler idle = (s, e) =>
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is MainForm)).ToList())
                 {
                     MonitoringWaveForm editor = form as MonitoringWaveForm;
-                    if (editor != null) ((Button)editor.Controls.Find("CloseBtn", true).Single()).PerformClick();
-                    else form.Close();
+                    if (editor == null)
+                    {
+                        form.Close();
+                        continue;
+                    }
+                    editorShown = true;
+                    UI.Find<Button>(editor, "CloseBtn").PerformClick();
                 }
             };
             Application.Idle += idle;
@@ -40,6 +46,7 @@ namespace MVS08.Tests
                     UI.Call(main, "WaveformEditorBtn_Click", main, EventArgs.Empty);
                     UI.Call(main, "CloseServer");
 
+                    Assert.True(editorShown);
                     Assert.True(main.Enabled);
                 }
             }
@@ -57,7 +64,7 @@ namespace MVS08.Tests
             VariableData.SocketData.ClientHandle_M2 = -1;
             VariableData.SocketData.ClientHandle_M3 = -1;
             DataTbl.CommTargetTbl.CommTarget_Tbl_Make(VariableData.SocketData.COMM_TARGET_TBL);
-            var probe = new TcpListener(IPAddress.Loopback, 0);
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             VariableData.Administration.PortNo = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
@@ -68,10 +75,10 @@ namespace MVS08.Tests
                 Assert.True(main.ServerStart());
                 try
                 {
-                    using (var module = new TcpClient(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 0)))
+                    using (TcpClient module = new TcpClient(new IPEndPoint(IPAddress.Parse("127.0.0.2"), 0)))
                     {
                         module.Connect(IPAddress.Loopback, VariableData.Administration.PortNo);
-                        var wait = Stopwatch.StartNew();
+                        Stopwatch wait = Stopwatch.StartNew();
                         while (VariableData.SocketData.ClientHandle_M1 == -1 && wait.ElapsedMilliseconds < 5000)
                         {
                             Application.DoEvents();
@@ -87,7 +94,7 @@ namespace MVS08.Tests
 
                         // Frames are STX,cmd[,fields],CS,ETX; keep "cmd[,fields]" of each.
                         module.ReceiveTimeout = 2000;
-                        var text = new StringBuilder();
+                        StringBuilder text = new StringBuilder();
                         byte[] buffer = new byte[1024];
                         while (text.ToString().Count(c => c == '\x03') < 6)
                         {

@@ -27,9 +27,9 @@ namespace MVS08.Tests
             string frame = FrameText("E,7D0,3,1,計測ユニット,FF,1,0,0,0,0,0,Settings01          ,2,4,0,0,0,0,0");
             int flg = 0;
             string part = "";
-            var data = new List<string>();
-            var cmd = new List<string>();
-            var mod = new List<int>();
+            List<string> data = new List<string>();
+            List<string> cmd = new List<string>();
+            List<int> mod = new List<int>();
 
             int first = SocketRcv.ReadDataProc(2, ref flg, ref part, frame.Substring(0, 20), ref data, ref cmd, ref mod);
             Assert.Equal(0, first);
@@ -50,9 +50,9 @@ namespace MVS08.Tests
             string bad = good.Replace(",05,", ",06,");
             int flg = 0;
             string part = "";
-            var data = new List<string>();
-            var cmd = new List<string>();
-            var mod = new List<int>();
+            List<string> data = new List<string>();
+            List<string> cmd = new List<string>();
+            List<int> mod = new List<int>();
 
             int n = SocketRcv.ReadDataProc(1, ref flg, ref part, bad + good, ref data, ref cmd, ref mod);
 
@@ -63,7 +63,7 @@ namespace MVS08.Tests
 
         private static TcpClient ConnectFrom(string localAddress, int port)
         {
-            var client = new TcpClient(new IPEndPoint(IPAddress.Parse(localAddress), 0));
+            TcpClient client = new TcpClient(new IPEndPoint(IPAddress.Parse(localAddress), 0));
             client.Connect(IPAddress.Loopback, port);
             return client;
         }
@@ -81,13 +81,13 @@ namespace MVS08.Tests
             VariableData.ModuleStatus.DisconnectCnt = 0;
             VariableData.SocketData.ServerStart = true;        // as MainForm_Load sets it once the server runs
 
-            var probe = new TcpListener(IPAddress.Loopback, 0);
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             VariableData.Administration.PortNo = port;
 
-            using (var form = new MainForm())
+            using (MainForm form = new MainForm())
             {
                 IntPtr handle = form.Handle;           // the accept thread Invokes onto this thread
                 Assert.True(form.ServerStart());
@@ -97,7 +97,7 @@ namespace MVS08.Tests
                     using (ConnectFrom("127.0.0.9", port))
                     {
                         DataTable tbl = VariableData.SocketData.COMM_TARGET_TBL;
-                        var sw = Stopwatch.StartNew();
+                        Stopwatch sw = Stopwatch.StartNew();
                         while (tbl.Rows.Count < 2 && sw.ElapsedMilliseconds < 5000)
                         {
                             Application.DoEvents();
@@ -118,7 +118,7 @@ namespace MVS08.Tests
                     }
 
                     // Module 2 closing its connection is shown disconnected and counted; the unknown client is not.
-                    var wait = Stopwatch.StartNew();
+                    Stopwatch wait = Stopwatch.StartNew();
                     while (!VariableData.ModuleStatus.DisconnectM2 && wait.ElapsedMilliseconds < 5000)
                     {
                         Application.DoEvents();
