@@ -36,9 +36,9 @@ namespace BitmapEdit
             int index = 0;
             while (index < bytes)
             {
-                // The bytes are stored in B, G, R order, so the 0.299 weight falls on blue and the
-                // 0.114 weight on red. The weights sum to 1, so the result never goes past 255.
-                byte b = (byte)(0.299 * rgbValues[index] + 0.587 * rgbValues[index + 1] + 0.114 * rgbValues[index + 2]);
+                // The bytes are stored in B, G, R order, so the 0.114 weight goes on blue and the
+                // 0.299 weight on red. The weights sum to 1, so the result never goes past 255.
+                byte b = (byte)(0.114 * rgbValues[index] + 0.587 * rgbValues[index + 1] + 0.299 * rgbValues[index + 2]);
                 rgbValues[index++] = b;
                 rgbValues[index++] = b;
                 rgbValues[index++] = b;
