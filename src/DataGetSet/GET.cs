@@ -1176,7 +1176,7 @@ namespace DataGetSet
                 case 5:
                     switch( MeasureType )
                     {
-                        case 0: SenSelectList = DataTbl.SettingTbl.SetArrayListData( LanguageClass.SettingsFormClass.SettingsFormTextChn2.SensorSensitivityTypeList );
+                        case 0: SenSelectList = DataTbl.SettingTbl.SetArrayListData( LanguageClass.SettingsFormClass.SettingsFormTextKor.SensorSensitivityTypeList );
                             break;
                         case 1:
                         case 2:
@@ -1189,7 +1189,7 @@ namespace DataGetSet
                         case 9:
                         case 10:
                         case 11:
-                            SenSelectList = DataTbl.SettingTbl.SetArrayListData( LanguageClass.SettingsFormClass.SettingsFormTextChn2.SensorSensitivityTypeList );
+                            SenSelectList = DataTbl.SettingTbl.SetArrayListData( LanguageClass.SettingsFormClass.SettingsFormTextKor.SensorSensitivityTypeList );
                             break;
                     }
                     break;
