@@ -88,10 +88,14 @@ namespace DataTbl
             LcIpAddress = "";
 
             // Rows.Find needs a primary key, so one is set on HANDLE on every call. Find returns
-            // null for an unknown handle, and the row reads below do not check for that.
+            // null for an unknown handle, and the outputs are then left empty.
             COMM_TARGET_TBL.PrimaryKey = new DataColumn[]{ COMM_TARGET_TBL.Columns["HANDLE"]};
 
             DataRow row = COMM_TARGET_TBL.Rows.Find(Handle.ToString());
+            if (row == null)
+            {
+                return;
+            }
             IpAddress = row["IP_ADDRESS"].ToString();
             LcIpAddress = row["LC_IP_ADDRESS"].ToString();
 
