@@ -2134,8 +2134,8 @@ namespace FileClass
 			}
 
 			// The module count comes from the field count of the first line, so that line is
-			// expected to hold 1 to 3 fields. An empty file makes SensorDataStr[0] throw outside
-			// the try block.
+			// expected to hold 1 to 3 fields. An empty file with an empty list returns -1.
+			if (SensorDataStr.Count == 0) return -1;
 			switch (SensorDataStr[0].Count)
 			{
 				case 1:
