@@ -1,5 +1,6 @@
 using System;
 using System.Xml;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using VariableData;
@@ -1216,24 +1217,24 @@ namespace FileClass
                     monitorFrame1StartTimeName = TagName + "MonitorFrame1StartTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == monitorFrame1StartTimeName)
                     {
-                        // Double fields use double.Parse, which follows the current culture's
-                        // number format.
-                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame1StartTime = double.Parse(reader.ReadString());
+                        // Double fields are read in the invariant culture, as XmlWriter.WriteValue
+                        // writes them.
+                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame1StartTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     monitorFrame1EndTimeName = TagName + "MonitorFrame1EndTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == monitorFrame1EndTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame1EndTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame1EndTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     monitorFrame1StartValueName = TagName + "MonitorFrame1StartValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == monitorFrame1StartValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame1StartValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame1StartValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     monitorFrame1EndValueName = TagName + "MonitorFrame1EndValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == monitorFrame1EndValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame1EndValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame1EndValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     monitorFrame2CheckModeName = TagName + "MonitorFrame2CheckMode";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == monitorFrame2CheckModeName)
@@ -1243,174 +1244,174 @@ namespace FileClass
                     monitorFrame2StartTimeName = TagName + "MonitorFrame2StartTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == monitorFrame2StartTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame2StartTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame2StartTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     monitorFrame2EndTimeName = TagName + "MonitorFrame2EndTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == monitorFrame2EndTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame2EndTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame2EndTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     monitorFrame2StartValueName = TagName + "MonitorFrame2StartValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == monitorFrame2StartValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame2StartValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame2StartValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     monitorFrame2EndValueName = TagName + "MonitorFrame2EndValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == monitorFrame2EndValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame2EndValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].MonitorFrame2EndValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     tSecondsMonitorTimeName = TagName + "TSecondsMonitorTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == tSecondsMonitorTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].TSecondsMonitorTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].TSecondsMonitorTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     tSecondsMonitorStartValueName = TagName + "TSecondsMonitorStartValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == tSecondsMonitorStartValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].TSecondsMonitorStartValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].TSecondsMonitorStartValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     tSecondsMonitorEndValueName = TagName + "TSecondsMonitorEndValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == tSecondsMonitorEndValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].TSecondsMonitorEndValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].TSecondsMonitorEndValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     peakTimeMonitorStartValueName = TagName + "PeakTimeMonitorStartValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == peakTimeMonitorStartValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].PeakTimeMonitorStartValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].PeakTimeMonitorStartValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     peakTimeMonitorEndValueName = TagName + "PeakTimeMonitorEndValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == peakTimeMonitorEndValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].PeakTimeMonitorEndValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].PeakTimeMonitorEndValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     sekibunValueMonitorStartValueName = TagName + "SekibunValueMonitorStartValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == sekibunValueMonitorStartValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].SekibunValueMonitorStartValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].SekibunValueMonitorStartValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     sekibunValueMonitorEndValueName = TagName + "SekibunValueMonitorEndValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == sekibunValueMonitorEndValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].SekibunValueMonitorEndValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].SekibunValueMonitorEndValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     tukidasiMonitorStartTimeName = TagName + "TukidasiMonitorStartTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == tukidasiMonitorStartTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].TukidasiMonitorStartTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].TukidasiMonitorStartTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     tukidasiMonitorEndTimeName = TagName + "TukidasiMonitorEndTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == tukidasiMonitorEndTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].TukidasiMonitorEndTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].TukidasiMonitorEndTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     tukidasiMonitorStartValueName = TagName + "TukidasiMonitorStartValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == tukidasiMonitorStartValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].TukidasiMonitorStartValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].TukidasiMonitorStartValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     tukidasiMonitorEndValueName = TagName + "TukidasiMonitorEndValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == tukidasiMonitorEndValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].TukidasiMonitorEndValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].TukidasiMonitorEndValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     peakSekibunValueMonitorStartValueName = TagName + "PeakSekibunValueMonitorStartValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == peakSekibunValueMonitorStartValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].PeakSekibunValueMonitorStartValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].PeakSekibunValueMonitorStartValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     peakSekibunValueMonitorEndValueName = TagName + "PeakSekibunValueMonitorEndValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == peakSekibunValueMonitorEndValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].PeakSekibunValueMonitorEndValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].PeakSekibunValueMonitorEndValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     v_P_SwitchValueName = TagName + "V_P_SwitchValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == v_P_SwitchValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].V_P_SwitchValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].V_P_SwitchValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     riseTimeName = TagName + "RiseTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == riseTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].RiseTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].RiseTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     riseStartTimeName = TagName + "RiseStartTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == riseStartTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].RiseStartTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].RiseStartTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     riseEndTimeName = TagName + "RiseEndTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == riseEndTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].RiseEndTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].RiseEndTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     fallTimeName = TagName + "FallTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == fallTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].FallTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].FallTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     fallStartTimeName = TagName + "FallStartTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == fallStartTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].FallStartTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].FallStartTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     fallEndTimeName = TagName + "FallEndTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == fallEndTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].FallEndTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].FallEndTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     avgStartValueName = TagName + "AvgStartValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == avgStartValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].AvgStartValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].AvgStartValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     avgEndValueName = TagName + "AvgEndValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == avgEndValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].AvgEndValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].AvgEndValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     sectionAvgStartTimeName = TagName + "SectionAvgStartTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == sectionAvgStartTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].SectionAvgStartTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].SectionAvgStartTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     sectionAvgEndTimeName = TagName + "SectionAvgEndTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == sectionAvgEndTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].SectionAvgEndTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].SectionAvgEndTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
 
                     }
                     sectionAvgStartValueName = TagName + "SectionAvgStartValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == sectionAvgStartValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].SectionAvgStartValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].SectionAvgStartValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     sectionAvgEndValueName = TagName + "SectionAvgEndValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == sectionAvgEndValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].SectionAvgEndValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].SectionAvgEndValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     sectionSekibunStartTimeName = TagName + "SectionSekibunStartTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == sectionSekibunStartTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].SectionSekibunStartTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].SectionSekibunStartTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     sectionSekibunEndTimeName = TagName + "SectionSekibunEndTime";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == sectionSekibunEndTimeName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].SectionSekibunEndTime = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].SectionSekibunEndTime = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
 
                     }
                     sectionSekibunStartValueName = TagName + "SectionSekibunStartValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == sectionSekibunStartValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].SectionSekibunStartValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].SectionSekibunStartValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     sectionSekibunEndValueName = TagName + "SectionSekibunEndValue";
                     if (reader.NodeType == XmlNodeType.Element && reader.LocalName == sectionSekibunEndValueName)
                     {
-                        AlarmSettingData[ModuleNo, SensorNo].SectionSekibunEndValue = double.Parse(reader.ReadString());
+                        AlarmSettingData[ModuleNo, SensorNo].SectionSekibunEndValue = double.Parse(reader.ReadString(), CultureInfo.InvariantCulture);
                     }
                 }
             }
@@ -1649,7 +1650,7 @@ namespace FileClass
                     }
                     if (xmlReader.NodeType == XmlNodeType.Element && xmlReader.LocalName == "StartTriggerDelaySec")   //Startディレイ
                     {
-                        SettingData.StartTriggerDelayMsec = double.Parse(xmlReader.ReadString());
+                        SettingData.StartTriggerDelayMsec = double.Parse(xmlReader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     if (xmlReader.NodeType == XmlNodeType.Element && xmlReader.LocalName == "AlarmUse")   //アラーム監視使用
                     {
@@ -1673,7 +1674,7 @@ namespace FileClass
                     }
                     if (xmlReader.NodeType == XmlNodeType.Element && xmlReader.LocalName == "AlarmAutoClearTime")
                     {
-                        SettingData.AlarmAutoClearTimeMsec = double.Parse(xmlReader.ReadString());
+                        SettingData.AlarmAutoClearTimeMsec = double.Parse(xmlReader.ReadString(), CultureInfo.InvariantCulture);
                     }
                     if (xmlReader.NodeType == XmlNodeType.Element && xmlReader.LocalName == "AlarmContinuousGenerationCount")
                     {
