@@ -145,7 +145,9 @@ namespace ImageEdit {
 
             // Graphics.DrawLines throws when given fewer than two points, which happens if almost
             // nothing falls in range.
-            g.DrawLines(LinePen, Point_Array);//プロットした値をグラフに置いていく。
+            if (Point_Array.Length >= 2) {
+                g.DrawLines(LinePen, Point_Array);//プロットした値をグラフに置いていく。
+            }
         }
 
         private static void DrowDataLine(ref Graphics g, Pen LinePen, double StartPointTime, double EndPointTime, double StartPointMpa, double EndPointMpa, int PicSizeW, int PicSizeH, int LeftMargin, int TopMargin, int BottomMargin, List<List<double>> SensorData, int SensorNoIdx) {
@@ -244,12 +246,11 @@ namespace ImageEdit {
                 Yo = No / 1000;
                 No2 = IntervalTime / 1000;
                 double Yo2 = Calculate.Class.Round.ToRoundDown(Yo, TimeDecimals + 1);
-                Yo2 /= No2;
+                Yo2 = (double)((decimal)Yo2 / (decimal)No2);
                 int YoInt = (int)Yo2;
                 No3 = Yo2 - YoInt;
                 // A line is drawn only when the interval count changes and the fraction is exactly
-                // zero. Because this is a floating-point equality test, some grid lines may be
-                // skipped.
+                // zero. The quotient is formed in decimal so that whole counts come out exact.
                 if (YoInt != OldYo) {
                     double Yo3 = Calculate.Class.Round.ToRoundDown(Yo, TimeDecimals);
 
