@@ -320,7 +320,7 @@ namespace MVS08.Class
             conditionsArray.Add(new UnitConversionConditions(9, 0, 0, false, ConversionKey.NoConversion));
             conditionsArray.Add(new UnitConversionConditions(9, 1, 1, false, ConversionKey.NoConversion));
 
-            conditionsArray.Add(new UnitConversionConditions(9, 0, 0, false, ConversionKey.NoConversion));
+            conditionsArray.Add(new UnitConversionConditions(9, 2, 2, false, ConversionKey.NoConversion));
 
             conditionsArray.Add(new UnitConversionConditions(10, 0, 0, false, ConversionKey.NoConversion));
 
