@@ -32,6 +32,7 @@ namespace MVS08
 
         Encoding ecUni = Encoding.GetEncoding("utf-16");
         Encoding ecSjis = Encoding.GetEncoding("shift-jis");
+        private Decoder sjisDecoder;
 
         /// <summary>
         /// The lock is static, so received data from all clients is handled one client at a time.
@@ -48,6 +49,7 @@ namespace MVS08
             networkStream = new NetworkStream(socketForClient);
             callbackRead = new AsyncCallback(OnReadComplete);
             callbackWrite = new AsyncCallback(OnWriteComplete);
+            sjisDecoder = ecSjis.GetDecoder();
         }
 
         // クライアントアプリとの接続用のソケットのハンドルを返す
@@ -94,10 +96,11 @@ namespace MVS08
                         for (int i = 0; i < byteRead; i++)
                             rcvBytes[i] = buffer[i];
 
-                        // A Shift-JIS character split across two reads is decoded from each half
-                        // separately, so it can come out garbled.
-                        byte[] tmpSjis = Encoding.Convert(ecSjis, ecUni, rcvBytes);
-                        string rcvStr = ecUni.GetString(tmpSjis);
+                        // The decoder keeps its state between reads, so a Shift-JIS character
+                        // split across two reads is joined before it is decoded.
+                        char[] rcvChars = new char[ecSjis.GetMaxCharCount(byteRead)];
+                        int charCnt = sjisDecoder.GetChars(rcvBytes, 0, byteRead, rcvChars, 0);
+                        string rcvStr = new string(rcvChars, 0, charCnt);
                         // Invoke blocks until the main window has handled the text, and the next
                         // read starts only after that.
                         fomServer.Invoke(new dlgWriteText(fomServer.ClientRcvStep), new object[] { this, rcvStr });
@@ -120,13 +123,30 @@ namespace MVS08
             // 接続終了時
             catch (SocketException)
             {
+                CloseAfterError();
             }
             catch (IOException)
             {
+                CloseAfterError();
             }
             catch
             {
             }
+        }
+
+        private void CloseAfterError()
+        {
+            try
+            {
+                fomServer.Invoke(new dlgsetList(fomServer.deleteClient), new object[] { this });
+            }
+            catch
+            {
+            }
+            if (networkStream != null) networkStream.Close();
+            if (socket != null) socket.Close();
+            networkStream = null;
+            socket = null;
         }
 
         public void SocketCloseProc()
@@ -144,9 +164,15 @@ namespace MVS08
         // 正常に送り終わった時
         private void OnWriteComplete(IAsyncResult ar)
         {
-            // This callback runs on a worker thread, so an exception thrown by EndWrite is not
+            // This callback runs on a worker thread, so an exception thrown by EndWrite is
             // caught here.
-            networkStream.EndWrite(ar);
+            try
+            {
+                networkStream.EndWrite(ar);
+            }
+            catch
+            {
+            }
         }
 
         // クライアントを取り除き、接続を閉じる関数です
