@@ -185,8 +185,8 @@ namespace MVS08
                         }
                         else
                         {
-                            AlarmBtn.BackColor = Color.LightGray;
-                            AlarmBtn.Enabled = false;
+                            AlarmBtn.BackColor = Color.Gold;
+                            AlarmBtn.Enabled = true;
                         }
 
 
