@@ -110,9 +110,9 @@ namespace MVS08
                 {
                     CanEnable = false;
                 }
-                // The button ends up enabled only when the offset mode value is 0 and isUseUPI01()
-                // returns true.
-                if (MVS08Setting.tmpMeasureOffsetModeAuto==0 && isUseUPI01())
+                // The button ends up enabled only when a module is ready, the offset mode value is 0
+                // and isUseUPI01() returns true.
+                if (CanEnable && MVS08Setting.tmpMeasureOffsetModeAuto==0 && isUseUPI01())
                 {
                     CanEnable = true;
                 }
