@@ -64,7 +64,7 @@ namespace MVS08
                     Define.MessageText.ShortNoNotErr = "Shot Number is not set correctly.";
                     Define.MessageText.ShortNoRangeErr = "Shot Number is out of set range.";
                     Define.MessageText.ShortNoErr = "Shot Number setting error";
-                    Define.MessageText.FirmUpdateErr = "Firmware updating completed.";
+                    Define.MessageText.FirmUpdateErr = "Firmware update failed.";
                     Define.MessageText.FirmUpdateEnd = "Firmware updating completed.";
                     Define.MessageText.FirmFileNot = "Firmware update file is not found.";
                     Define.MessageText.Mvs08Not1 = "MVS08 is not connected.";
@@ -238,7 +238,7 @@ namespace MVS08
                     Define.MessageText.ShortNoNotErr = "ショット番号が正しく設定されていません。";
                     Define.MessageText.ShortNoRangeErr = "ショット番号が設定範囲外です。";
                     Define.MessageText.ShortNoErr = "ショット番号設定エラー";
-                    Define.MessageText.FirmUpdateErr = "ファームウェアの更新が完了しました。";
+                    Define.MessageText.FirmUpdateErr = "ファームウェアの更新に失敗しました。";
                     Define.MessageText.FirmUpdateEnd = "ファームウェアの更新が完了しました。";
                     Define.MessageText.FirmFileNot = "ファームウェアの更新ファイルが見つかりません。";
                     Define.MessageText.Mvs08Not1 = "MVS08が接続されていません。";
@@ -400,7 +400,7 @@ namespace MVS08
                     Define.MessageText.ShortNoNotErr = "射出號碼沒有正確設定";
                     Define.MessageText.ShortNoRangeErr = "射出號碼設定範圍外";
                     Define.MessageText.ShortNoErr = "射出號碼設定錯誤";
-                    Define.MessageText.FirmUpdateErr = "固件更新完成。";
+                    Define.MessageText.FirmUpdateErr = "韌體更新失敗。";
                     Define.MessageText.FirmUpdateEnd = "固件更新完成。";
                     Define.MessageText.FirmFileNot = "固件更新文件找不到";
                     Define.MessageText.Mvs08Not1 = "MVS08沒有被連接";
@@ -554,7 +554,7 @@ namespace MVS08
                     Define.MessageText.ShortNoNotErr = "射出号码没有被正确设定";
                     Define.MessageText.ShortNoRangeErr = "射出号码在设定范围外";
                     Define.MessageText.ShortNoErr = "射出号码设定错误";
-                    Define.MessageText.FirmUpdateErr = "固件更新完成。";
+                    Define.MessageText.FirmUpdateErr = "固件更新失败。";
                     Define.MessageText.FirmUpdateEnd = "固件更新完成。";
                     Define.MessageText.FirmFileNot = "固件更新文件找不到";
 
@@ -712,7 +712,7 @@ namespace MVS08
                     Define.MessageText.ShortNoNotErr = "쇼트번호가 바르게 설정되지 않았습니다.";
                     Define.MessageText.ShortNoRangeErr = "쇼트번호가 설정범위외입니다.";
                     Define.MessageText.ShortNoErr = "쇼트번호 설정에러";
-                    Define.MessageText.FirmUpdateErr = "펌웨어의 갱신이 완료되었습니다.";
+                    Define.MessageText.FirmUpdateErr = "펌웨어 업데이트에 실패했습니다.";
                     Define.MessageText.FirmUpdateEnd = "펌웨어의 갱신이 완료되었습니다.";
                     Define.MessageText.FirmFileNot = "펌웨어의 갱신파일을 발견하지 못했습니다.";
                     Define.MessageText.Mvs08Not1 = "MVS08이 접속되지 않았습니다.";
