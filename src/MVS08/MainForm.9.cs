@@ -153,10 +153,18 @@ namespace MVS08
         {
             bool status = false;
 
-            // The version is parsed as hexadecimal. Text that is not hex throws FormatException
-            // here, because there is no catch. A null input gives 0, which always counts as older
-            // than the newest version.
-            int FirmVerIf = Convert.ToInt32(VerInf, 16);
+            // The version is parsed as hexadecimal. Text that is not hex, such as the
+            // colon-separated error format, counts as not the newest. A null input gives 0,
+            // which always counts as older than the newest version.
+            int FirmVerIf = 0;
+            try
+            {
+                FirmVerIf = Convert.ToInt32(VerInf, 16);
+            }
+            catch
+            {
+                return true;
+            }
 
             // This returns true when the module's firmware is older than NewestFirmwareVer.
             if (FirmVerIf < VariableData.Mvs08System.NewestFirmwareVer)
