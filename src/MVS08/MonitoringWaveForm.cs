@@ -1098,7 +1098,7 @@ namespace MVS08
                         if (GetDataSet)
                         {
                             //各センサーの表示フラグ読込み
-                            if (ReadDataUseFlg[SensorCnt - 1, FileCnt])
+                            if (ReadDataUseFlg[AllSensorIdx, FileCnt])
                             {
                                 //計測時間をコピー
                                 StandardDevUpData[ReadFileUseTblCnt][0] = AllReadSensorData[FileCnt][ReadFileUseTblCnt][0];
@@ -1387,26 +1387,26 @@ namespace MVS08
                     {
                         if (VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].UpperAllowedTimeMsec > 0)
                         {
-                            AllowedTimePointGet(VariableData.MonitoringWaveData.StandardDevUpDataM2, TimeCnt, out BeforePoint, out AfterPoint, SamplingInterval, VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].UpperAllowedTimeMsec, out GetMaxMinPoint, AllSensorIdx, true);
+                            AllowedTimePointGet(VariableData.MonitoringWaveData.StandardDevUpDataM2, TimeCnt, out BeforePoint, out AfterPoint, SamplingInterval, VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].UpperAllowedTimeMsec, out GetMaxMinPoint, SensorCnt, true);
                             SetData[TimeCnt] = GetMaxMinPoint;
                         }
 
                         if (VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].DownAllowedTimeMsec > 0)
                         {
                             //許容時間内のMin値を取得                      
-                            AllowedTimePointGet(VariableData.MonitoringWaveData.StandardDevDownDataM2, TimeCnt, out BeforePoint, out AfterPoint, SamplingInterval, VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].DownAllowedTimeMsec, out GetMinPoint, AllSensorIdx, false);
+                            AllowedTimePointGet(VariableData.MonitoringWaveData.StandardDevDownDataM2, TimeCnt, out BeforePoint, out AfterPoint, SamplingInterval, VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].DownAllowedTimeMsec, out GetMinPoint, SensorCnt, false);
                             SetMinData[TimeCnt] = GetMinPoint;
                         }
                     }
 
                     if (VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].UpperAllowedTimeMsec > 0)
                     {
-                        CopyStandardDevData(AllSensorIdx + 1, SetData, ref VariableData.MonitoringWaveData.StandardDevUpDataM2);
+                        CopyStandardDevData(SensorCnt + 1, SetData, ref VariableData.MonitoringWaveData.StandardDevUpDataM2);
                     }
 
                     if (VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].DownAllowedTimeMsec > 0)
                     {
-                        CopyStandardDevData(AllSensorIdx + 1, SetMinData, ref VariableData.MonitoringWaveData.StandardDevDownDataM2);
+                        CopyStandardDevData(SensorCnt + 1, SetMinData, ref VariableData.MonitoringWaveData.StandardDevDownDataM2);
                     }
 
                     AllSensorIdx++;
@@ -1422,26 +1422,26 @@ namespace MVS08
                     {
                         if (VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].UpperAllowedTimeMsec > 0)
                         {
-                            AllowedTimePointGet(VariableData.MonitoringWaveData.StandardDevUpDataM3, TimeCnt, out BeforePoint, out AfterPoint, SamplingInterval, VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].UpperAllowedTimeMsec, out GetMaxMinPoint, AllSensorIdx, true);
+                            AllowedTimePointGet(VariableData.MonitoringWaveData.StandardDevUpDataM3, TimeCnt, out BeforePoint, out AfterPoint, SamplingInterval, VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].UpperAllowedTimeMsec, out GetMaxMinPoint, SensorCnt, true);
                             SetData[TimeCnt] = GetMaxMinPoint;
                         }
 
                         if (VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].DownAllowedTimeMsec > 0)
                         {
                             //許容時間内のMin値を取得                      
-                            AllowedTimePointGet(VariableData.MonitoringWaveData.StandardDevDownDataM3, TimeCnt, out BeforePoint, out AfterPoint, SamplingInterval, VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].DownAllowedTimeMsec, out GetMinPoint, AllSensorIdx, false);
+                            AllowedTimePointGet(VariableData.MonitoringWaveData.StandardDevDownDataM3, TimeCnt, out BeforePoint, out AfterPoint, SamplingInterval, VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].DownAllowedTimeMsec, out GetMinPoint, SensorCnt, false);
                             SetMinData[TimeCnt] = GetMinPoint;
                         }
                     }
 
                     if (VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].UpperAllowedTimeMsec > 0)
                     {
-                        CopyStandardDevData(AllSensorIdx + 1, SetData, ref VariableData.MonitoringWaveData.StandardDevUpDataM3);
+                        CopyStandardDevData(SensorCnt + 1, SetData, ref VariableData.MonitoringWaveData.StandardDevUpDataM3);
                     }
 
                     if (VariableData.MonitoringWaveData.MonitoringWaveSettingTbl[AllSensorIdx].DownAllowedTimeMsec > 0)
                     {
-                        CopyStandardDevData(AllSensorIdx + 1, SetMinData, ref VariableData.MonitoringWaveData.StandardDevDownDataM3);
+                        CopyStandardDevData(SensorCnt + 1, SetMinData, ref VariableData.MonitoringWaveData.StandardDevDownDataM3);
                     }
 
                     AllSensorIdx++;
@@ -1772,7 +1772,7 @@ namespace MVS08
                         //折れ線の数
                         for (int SensorCnt = 1; SensorCnt < AllReadSensorDataM2[0][0].Count; SensorCnt++)
                         {
-                            if (ReadDataUseFlg[SensorCnt - 1, ModelListCnt])
+                            if (ReadDataUseFlg[SensorCnt - 1 + 8, ModelListCnt])
                             {
                                 //計測時間をコピー
                                 SensorAvgDataM2[DataListCnt][0] = AllReadSensorDataM2[ModelListCnt][DataListCnt][0];
@@ -1808,7 +1808,7 @@ namespace MVS08
                         //折れ線の数
                         for (int SensorCnt = 1; SensorCnt < AllReadSensorDataM3[0][0].Count; SensorCnt++)
                         {
-                            if (ReadDataUseFlg[SensorCnt - 1, ModelListCnt])
+                            if (ReadDataUseFlg[SensorCnt - 1 + 16, ModelListCnt])
                             {
                                 //計測時間をコピー
                                 SensorAvgDataM3[DataListCnt][0] = AllReadSensorDataM3[ModelListCnt][DataListCnt][0];
