@@ -348,11 +348,13 @@ namespace MVS08
                 Upi01SensitivityMeasureRadioButton.Checked = true;
             }
 
-            // The stored sensitivity is written after the range switch and must lie inside that
-            // range, because the NumericUpDown Value setter throws ArgumentOutOfRangeException
-            // outside Minimum–Maximum. For combo index 6 the range is 0.001–9.999; otherwise it is
-            // 0–10000.
-            SensitivityNumNumericUpDown.Value = (decimal)ValueDb;
+            // The stored sensitivity is written after the range switch. A stored value below
+            // Minimum is skipped, as for the sizes above. For combo index 6 the range is
+            // 0.001–9.999; otherwise it is 0–10000.
+            if (SensitivityNumNumericUpDown.Minimum <= (decimal)ValueDb)
+            {
+                SensitivityNumNumericUpDown.Value = (decimal)ValueDb;
+            }
 
             //センサ感度記号セット
             SensitivitySymbolComboBox.DataSource = SensorSensitivitySymbolList;
@@ -490,7 +492,7 @@ namespace MVS08
                         {
                             SensitivityNumNumericUpDown.Minimum = 0.001m;
                             SensitivityNumNumericUpDown.Maximum = 9.999m;
-
+                            SensitivityValueVal_sub = 2.0m;
                         }
                         else if (SensitivityValueVal_sub < 0.001m
                                 || 9.999m < SensitivityValueVal_sub)
