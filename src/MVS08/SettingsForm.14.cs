@@ -59,7 +59,7 @@ namespace MVS08
                         // This is the first binding, so the selection is restored from the table
                         // instead of being reset to 0. The row itself is left as it is.
                         SensorUnitComboBox.DataSource = SensorUnitList;
-                        SensorUnitComboBox.SelectedIndex = (int)VariableData.SettingDataTbl.MVS08_SETTING_TBL.Rows[0]["単位Idx"];
+                        SensorUnitComboBox.SelectedIndex = (int)VariableData.SettingDataTbl.MVS08_SETTING_TBL.Rows[SelectRow]["単位Idx"];
                     }
                 }
 
@@ -122,7 +122,7 @@ namespace MVS08
                     else
                     {
                         SensorRecveShapeComboBox.DataSource = SensorShapeList;
-                        SensorRecveShapeComboBox.SelectedIndex = (int)VariableData.SettingDataTbl.MVS08_SETTING_TBL.Rows[0]["受圧面形状Idx"];
+                        SensorRecveShapeComboBox.SelectedIndex = (int)VariableData.SettingDataTbl.MVS08_SETTING_TBL.Rows[SelectRow]["受圧面形状Idx"];
                     }
                     // The shape is pushed into the module settings only when the category changed.
                     // Otherwise the per-module shape stays as the operator set it.
