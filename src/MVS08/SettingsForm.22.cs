@@ -107,6 +107,10 @@ namespace MVS08
 
             var oldUnitIndex = 0; // 変換前の単位
             var newUnitIndex = ShowSensorUnitList.FindIndex(x => x == this.SensorUnitComboBox.SelectedItem.ToString());   // 変換後の単位
+            if (newUnitIndex < 0)
+            {
+                return;
+            }
 
 
             for (int i = 0; i < MVS08SettingEdit.M1SensorType.Length; i++)
