@@ -23,8 +23,8 @@ namespace SocketComm
         /// <returns>確認結果</returns>
         public static bool PortUse(int PortNo)
         {
-            // Only established TCP connections are examined. A port that is only listening, with
-            // no connection on it yet, is not reported as in use.
+            // Established TCP connections and listening TCP ports are both examined. A port that is
+            // only listening, with no connection on it yet, is reported as in use.
             IPGlobalProperties g_objIPProperties = IPGlobalProperties.GetIPGlobalProperties();
             TcpConnectionInformation[] g_objconnections;
 
@@ -41,6 +41,13 @@ namespace SocketComm
                 if (PortNo == objconnections.LocalEndPoint.Port)
                 {
                     // Stops at the first connection that uses the port; the rest are not scanned.
+                    return true;
+                }
+            }
+            foreach (System.Net.IPEndPoint objListener in g_objIPProperties.GetActiveTcpListeners())
+            {
+                if (PortNo == objListener.Port)
+                {
                     return true;
                 }
             }
