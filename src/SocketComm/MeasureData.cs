@@ -695,6 +695,7 @@ namespace SocketComm
         public static int MeasureDataStep(string[] RcvData, int ModuleNo)
         {
             int ErrSt = 0;
+            int DataCnt = 0;
 
             //測定データ取得
             switch (ModuleNo)
@@ -702,7 +703,7 @@ namespace SocketComm
                 case 1:
                     // Routes the message to the state of the given module. For any other module
                     // number, nothing is parsed and 0 is returned.
-                    SensorDataSet(ModuleNo, RcvData, out ErrSt, 
+                    ErrSt = SensorDataSet(ModuleNo, RcvData, out DataCnt, 
                             ref VariableData.MVS08Data.MeasureDataCommCntM1,
                             ref VariableData.MVS08Data.DcInputStatus_M1,
                             ref VariableData.MVS08Data.DcOutputStatus_M1,
@@ -711,7 +712,7 @@ namespace SocketComm
                             ref VariableData.MVS08Data.MeasureTimeMsecCntM1);
                     break;
                 case 2:
-                    SensorDataSet(ModuleNo, RcvData, out ErrSt,
+                    ErrSt = SensorDataSet(ModuleNo, RcvData, out DataCnt,
                             ref VariableData.MVS08Data.MeasureDataCommCntM2,
                             ref VariableData.MVS08Data.DcInputStatus_M2,
                             ref VariableData.MVS08Data.DcOutputStatus_M2,
@@ -720,7 +721,7 @@ namespace SocketComm
                             ref VariableData.MVS08Data.MeasureTimeMsecCntM2);
                     break;
                 case 3:
-                    SensorDataSet(ModuleNo, RcvData, out ErrSt,
+                    ErrSt = SensorDataSet(ModuleNo, RcvData, out DataCnt,
                             ref VariableData.MVS08Data.MeasureDataCommCntM3,
                             ref VariableData.MVS08Data.DcInputStatus_M3,
                             ref VariableData.MVS08Data.DcOutputStatus_M3,
