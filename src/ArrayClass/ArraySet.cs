@@ -44,10 +44,9 @@ namespace ArrayClass
 
             for (int i = 0; i < SetTbl.Length; i++)
             {
-                // double.TryParse uses the current culture, so "1,5" from a comma-decimal locale
-                // would already have been broken apart by the split. Fewer fields than slots
-                // throws here too.
-                if (!double.TryParse(CnvCsvStrTbl[i], out SetTbl[i]))
+                // The numbers are read in the invariant culture, as DoubleArrayCsvCnv writes them.
+                // Fewer fields than slots throws here too.
+                if (!double.TryParse(CnvCsvStrTbl[i], System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out SetTbl[i]))
                 {
                     SetTbl[i] = DefData;
                 }

@@ -32,11 +32,10 @@ namespace ArrayClass
         public static string DoubleArrayCsvCnv(double[] doubleArray)
         {
             // 文字配列に変換
-            string[] strArray = Array.ConvertAll(doubleArray, value => value.ToString());
+            // The invariant culture keeps the decimal point, so no number holds the separator.
+            string[] strArray = Array.ConvertAll(doubleArray, value => value.ToString(System.Globalization.CultureInfo.InvariantCulture));
             // CSV形式文字列へ変換してreturn
             string CsvStr = string.Join(",", strArray);
-            // ToString uses the current culture. A decimal comma such as "1,5" would be read back
-            // by CsvStrDoubleArrayCnvSet as two fields.
             return CsvStr;
         }
     }
