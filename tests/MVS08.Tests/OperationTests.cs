@@ -125,7 +125,8 @@ namespace MVS08.Tests
             {
                 try
                 {
-                    foreach (string status in new[] { "I,010000,010000,0,0,0,4,0", "I,010000,010000,0,0,0,4,0" })
+                    // the last one in the error format that newer firmware uses
+                    foreach (string status in new[] { "I,010000,010000,0,0,0,4,0", "I,010000,010000,0,0,0,4,0", "I,00:00:00,010000,0,0,0,4,0" })
                     {
                         byte[] bytes;
                         SocketComm.SocketSnd.SetSendData(status, out bytes);

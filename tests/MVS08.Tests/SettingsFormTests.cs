@@ -272,6 +272,9 @@ namespace MVS08.Tests
             }
 
             string file = System.IO.Path.GetTempFileName();
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            // a culture whose decimal separator is a comma
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
             try
             {
                 Assert.False(XmlFile.SettingDataWrite(file, written, io, alarm));
@@ -291,6 +294,7 @@ namespace MVS08.Tests
             }
             finally
             {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
                 System.IO.File.Delete(file);
             }
         }
