@@ -1,17 +1,19 @@
 using System;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
+using NationalInstruments.UI;
 using Xunit;
 
 namespace MVS08.Tests
 {
     /// <summary>
-    /// Main window while running: the monitoring-waveform editor opened and closed from its button, and
-    /// the commands its buttons send to a connected module.
+    /// Main window while running: the monitoring-waveform editor opened and closed from its button and
+    /// the band it draws for a loaded file, and the commands its buttons send to a connected module.
     /// </summary>
     [Collection("Forms")]
     public class OperationTests
@@ -53,6 +55,47 @@ namespace MVS08.Tests
             finally
             {
                 Application.Idle -= idle;
+            }
+        }
+
+        [Fact]
+        public void WaveformEditorBandsAModule2FileWithItsAllowedTime()
+        {
+            DataGetSet.SET.SetUnitCaption();
+            string path = Path.Combine(Path.GetTempPath(), "MVS08.Mod2_" + Guid.NewGuid().ToString("N") + ".csv");
+            // A module 2 waveform file in the format the program writes: sensor 1 reads 1, 5, 2, 3 at 100 ms.
+            File.WriteAllLines(path, new[] { "Time:240105 10:20:30.000 Number of Module:2 ApVer:1", "Observation Period:0.3s Sampling Interval:100ms",
+                "Shot:1", "Module2:Mod2[Settings01.XML]", "=====", "Elapsed Time,S1,S2,S3,S4,S5,S6,S7,S8", "Unit," + string.Join(",", Enumerable.Repeat("[MPa]", 8)),
+                "0,1,0,0,0,0,0,0,0", "0.1,5,0,0,0,0,0,0,0", "0.2,2,0,0,0,0,0,0,0", "0.3,3,0,0,0,0,0,0,0" });
+            // Chooses the file in the editor's open dialog.
+            EventHandler pick = null;
+            pick = (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                if (dialog == null) return;
+                Application.Idle -= pick;
+                dialog.ActiveControl.Text = path;      // its file name box
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
+            Application.Idle += pick;
+            try
+            {
+                using (MonitoringWaveForm editor = new MonitoringWaveForm())
+                {
+                    editor.Show();
+                    UI.Call(editor, "MeasurementDataOpenBtn_Click", editor, EventArgs.Empty);
+                    // on the channel selected on loading, SENSOR9 (module 2 sensor 1): one sample either side
+                    UI.Find<NumericUpDown>(editor, "UpperAllowedTimeNumericUpDown").Value = 100;
+
+                    Assert.Equal(new double[] { 1, 5, 2, 3 }, ((WaveformPlot[])UI.Field(editor, "SensorAvgDataPlot"))[8].GetYData());
+                    Assert.Equal(new double[] { 5, 5, 5, 3 }, ((WaveformPlot[])UI.Field(editor, "StandardDeviationUpDataPlot"))[8].GetYData());
+                }
+            }
+            finally
+            {
+                Application.Idle -= pick;
+                VariableData.MonitoringWaveData.MonitoringWave = false;
+                File.Delete(path);
             }
         }
 
