@@ -63,7 +63,7 @@ namespace MVS08.Tests
 
         private static double Value(int[,] raw, int s, int k)
         {
-            return (double)raw[s, k] / (double)Divisor;
+            return (double)raw[s, k] / Divisor;
         }
 
         private static double Peak(int[,] raw, int s)
