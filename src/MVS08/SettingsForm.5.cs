@@ -306,7 +306,7 @@ namespace MVS08
 			// further down.
 			int SenUnitIdx = DataGetSet.GET.SensorUnitIdx(SelectModuleIdx, SelectSensorIdx, EditSensorUnitInf, false);
 
-			double xMin, xMax, yMin, yMax;
+			double UnitMin, UnitMax, UnitZoomMin, UnitZoomMax;
 
 			#region センサ感度情報をディスプレイに表示
 			// Shows the sensitivity text built from the edit copy of the settings, not from the
@@ -338,8 +338,8 @@ namespace MVS08
 			// The unit index from SensorUnitIdx selects both the y-axis caption and the limits
 			// returned by UnitMinMax.
 			this.yAxis.Caption = VariableData.WaveformData.SensorUnitCaption[SenUnitIdx];
-			DataGetSet.GET.UnitMinMax(SenUnitIdx, out xMin, out xMax, out yMin, out yMax);
-			this.yAxis.Range = new Range(xMin, xMax);
+			DataGetSet.GET.UnitMinMax(SenUnitIdx, out UnitMin, out UnitMax, out UnitZoomMin, out UnitZoomMax);
+			this.yAxis.Range = new Range(UnitMin, UnitMax);
 			// The x-axis always starts at 0 and spans the measurement time, converted from
 			// milliseconds to seconds by MsecToSec.
 			this.xAxis.Range = new Range(0, Calculate.Class.Conversion.MsecToSec(this.MVS08SettingEdit.MeasureTimeSpanMsec));
