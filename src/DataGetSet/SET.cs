@@ -1081,64 +1081,64 @@ namespace DataGetSet
         public static void SetUnitCaption()
         {
             //圧力
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_PRS_MPA] = VariableData.WaveformData.PressMpaCaption;
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_PRS_KGF] = VariableData.WaveformData.PressKgfCaption;
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_PRS_PSI] = VariableData.WaveformData.PressPsiCaption;
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_PRS_BAR] = VariableData.WaveformData.PressBarCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_PRS_MPA] = VariableData.WaveformData.PressMpaCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_PRS_KGF] = VariableData.WaveformData.PressKgfCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_PRS_PSI] = VariableData.WaveformData.PressPsiCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_PRS_BAR] = VariableData.WaveformData.PressBarCaption;
             //温度
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_TMP_DEG] = VariableData.WaveformData.TempDegCaption;
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_TMP_FAH] = VariableData.WaveformData.TempFahCaption;
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_TMP_KEL] = VariableData.WaveformData.TempKelCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_TMP_DEG] = VariableData.WaveformData.TempDegCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_TMP_FAH] = VariableData.WaveformData.TempFahCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_TMP_KEL] = VariableData.WaveformData.TempKelCaption;
             //位置
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_POS_MM] = VariableData.WaveformData.PosMmCaption;
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_POS_INC] = VariableData.WaveformData.PosInchCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_POS_MM] = VariableData.WaveformData.PosMmCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_POS_INC] = VariableData.WaveformData.PosInchCaption;
             //荷重
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_LOD_KGF] = VariableData.WaveformData.LoadKgfCaption;
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_LOD_N] = VariableData.WaveformData.LoadNRCaption;
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_LOD_LBF] = VariableData.WaveformData.LoadLbfCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_LOD_KGF] = VariableData.WaveformData.LoadKgfCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_LOD_N] = VariableData.WaveformData.LoadNRCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_LOD_LBF] = VariableData.WaveformData.LoadLbfCaption;
             //速度
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_SPD_MM] = VariableData.WaveformData.SpeedMmsCaption;
-            VariableData.WaveformData.SensorUnitCaption[(int)Define.SensorInf.UNIT_FLW_MM] = VariableData.WaveformData.FlowRateLminCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_SPD_MM] = VariableData.WaveformData.SpeedMmsCaption;
+            VariableData.WaveformData.SensorUnitCaption[Define.SensorInf.UNIT_FLW_MM] = VariableData.WaveformData.FlowRateLminCaption;
 
             //圧力
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_PRS_MPA] = VariableData.WaveformData.PressMpaCaption2;
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_PRS_KGF] = VariableData.WaveformData.PressKgfCaption2;
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_PRS_PSI] = VariableData.WaveformData.PressPsiCaption2;
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_PRS_BAR] = VariableData.WaveformData.PressBarCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_PRS_MPA] = VariableData.WaveformData.PressMpaCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_PRS_KGF] = VariableData.WaveformData.PressKgfCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_PRS_PSI] = VariableData.WaveformData.PressPsiCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_PRS_BAR] = VariableData.WaveformData.PressBarCaption2;
             //温度
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_TMP_DEG] = VariableData.WaveformData.TempDegCaption2;
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_TMP_FAH] = VariableData.WaveformData.TempFahCaption2;
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_TMP_KEL] = VariableData.WaveformData.TempKelCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_TMP_DEG] = VariableData.WaveformData.TempDegCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_TMP_FAH] = VariableData.WaveformData.TempFahCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_TMP_KEL] = VariableData.WaveformData.TempKelCaption2;
             //位置
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_POS_MM] = VariableData.WaveformData.PosMmCaption2;
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_POS_INC] = VariableData.WaveformData.PosInchCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_POS_MM] = VariableData.WaveformData.PosMmCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_POS_INC] = VariableData.WaveformData.PosInchCaption2;
             //荷重
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_LOD_KGF] = VariableData.WaveformData.LoadKgfCaption2;
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_LOD_N] = VariableData.WaveformData.LoadNRCaption2;
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_LOD_LBF] = VariableData.WaveformData.LoadLbfCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_LOD_KGF] = VariableData.WaveformData.LoadKgfCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_LOD_N] = VariableData.WaveformData.LoadNRCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_LOD_LBF] = VariableData.WaveformData.LoadLbfCaption2;
             //速度
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_SPD_MM] = VariableData.WaveformData.SpeedMmsCaption2;
-            VariableData.WaveformData.SensorUnitCaption2[(int)Define.SensorInf.UNIT_FLW_MM] = VariableData.WaveformData.FlowRateLminCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_SPD_MM] = VariableData.WaveformData.SpeedMmsCaption2;
+            VariableData.WaveformData.SensorUnitCaption2[Define.SensorInf.UNIT_FLW_MM] = VariableData.WaveformData.FlowRateLminCaption2;
 
             //圧力
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_PRS_MPA] = VariableData.WaveformData.PressMpaCaption3;
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_PRS_KGF] = VariableData.WaveformData.PressKgfCaption3;
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_PRS_PSI] = VariableData.WaveformData.PressPsiCaption3;
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_PRS_BAR] = VariableData.WaveformData.PressBarCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_PRS_MPA] = VariableData.WaveformData.PressMpaCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_PRS_KGF] = VariableData.WaveformData.PressKgfCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_PRS_PSI] = VariableData.WaveformData.PressPsiCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_PRS_BAR] = VariableData.WaveformData.PressBarCaption3;
             //温度
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_TMP_DEG] = VariableData.WaveformData.TempDegCaption3;
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_TMP_FAH] = VariableData.WaveformData.TempFahCaption3;
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_TMP_KEL] = VariableData.WaveformData.TempKelCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_TMP_DEG] = VariableData.WaveformData.TempDegCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_TMP_FAH] = VariableData.WaveformData.TempFahCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_TMP_KEL] = VariableData.WaveformData.TempKelCaption3;
             //位置
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_POS_MM] = VariableData.WaveformData.PosMmCaption3;
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_POS_INC] = VariableData.WaveformData.PosInchCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_POS_MM] = VariableData.WaveformData.PosMmCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_POS_INC] = VariableData.WaveformData.PosInchCaption3;
             //荷重
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_LOD_KGF] = VariableData.WaveformData.LoadKgfCaption3;
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_LOD_N] = VariableData.WaveformData.LoadNRCaption3;
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_LOD_LBF] = VariableData.WaveformData.LoadLbfCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_LOD_KGF] = VariableData.WaveformData.LoadKgfCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_LOD_N] = VariableData.WaveformData.LoadNRCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_LOD_LBF] = VariableData.WaveformData.LoadLbfCaption3;
             //速度
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_SPD_MM] = VariableData.WaveformData.SpeedMmsCaption3;
-            VariableData.WaveformData.SensorUnitCaption3[(int)Define.SensorInf.UNIT_FLW_MM] = VariableData.WaveformData.FlowRateLminCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_SPD_MM] = VariableData.WaveformData.SpeedMmsCaption3;
+            VariableData.WaveformData.SensorUnitCaption3[Define.SensorInf.UNIT_FLW_MM] = VariableData.WaveformData.FlowRateLminCaption3;
 
         }
 
@@ -1210,19 +1210,19 @@ namespace DataGetSet
                             case 0:
                                 //センサーリストデーター
                                 /*MPa*/
-                                UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_PRS_MPA;//0;
+                                UnitType[SensorIdx] = Define.SensorInf.UNIT_PRS_MPA;//0;
                                 break;
                             case 1:
                                 /*kgf/cm2*/
-                                UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_PRS_KGF;//1;
+                                UnitType[SensorIdx] = Define.SensorInf.UNIT_PRS_KGF;//1;
                                 break;
                             case 2:
                                 /*psi*/
-                                UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_PRS_PSI;//2;
+                                UnitType[SensorIdx] = Define.SensorInf.UNIT_PRS_PSI;//2;
                                 break;
                             case 3:
                                 /*bar*/
-                                UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_PRS_BAR;//3;
+                                UnitType[SensorIdx] = Define.SensorInf.UNIT_PRS_BAR;//3;
                                 break;
                             default:
 
@@ -1242,15 +1242,15 @@ namespace DataGetSet
                             case 0:
                                 //センサーリストデーター
                                 /*degree*/
-                                UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_TMP_DEG;//4;
+                                UnitType[SensorIdx] = Define.SensorInf.UNIT_TMP_DEG;//4;
                                 break;
                             case 1:
                                 /*F*/
-                                UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_TMP_FAH;//5;
+                                UnitType[SensorIdx] = Define.SensorInf.UNIT_TMP_FAH;//5;
                                 break;
                             case 2:
                                 /*K*/
-                                UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_TMP_KEL;//6;
+                                UnitType[SensorIdx] = Define.SensorInf.UNIT_TMP_KEL;//6;
                                 break;
                             default:
 
@@ -1269,11 +1269,11 @@ namespace DataGetSet
                             case 0:
                                 //センサーリストデーター
                                 /*mm*/
-                                UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_POS_MM;//7;
+                                UnitType[SensorIdx] = Define.SensorInf.UNIT_POS_MM;//7;
                                 break;
                             case 1:
                                 /*inch*/
-                                UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_POS_INC;//8;
+                                UnitType[SensorIdx] = Define.SensorInf.UNIT_POS_INC;//8;
                                 break;
                         }
                         break;
@@ -1286,15 +1286,15 @@ namespace DataGetSet
                             case 0:
                                 //センサーリストデーター
                                 /*kgf*/
-                                UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_LOD_KGF;//9;
+                                UnitType[SensorIdx] = Define.SensorInf.UNIT_LOD_KGF;//9;
                                 break;
                             case 1:
                                 /*N*/
-                                UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_LOD_N;//10;
+                                UnitType[SensorIdx] = Define.SensorInf.UNIT_LOD_N;//10;
                                 break;
                             case 2:
                                 /*lbf*/
-                                UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_LOD_LBF;//11;
+                                UnitType[SensorIdx] = Define.SensorInf.UNIT_LOD_LBF;//11;
                                 break;
 
                             default:
@@ -1306,11 +1306,11 @@ namespace DataGetSet
                     case 10:
                         // Speed and flow rate sensors have a single unit, so the unit index is not
                         // consulted.
-                        UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_SPD_MM;//12;
+                        UnitType[SensorIdx] = Define.SensorInf.UNIT_SPD_MM;//12;
                         break;
                     //流速センサ
                     case 11:
-                        UnitType[SensorIdx] = (int)Define.SensorInf.UNIT_FLW_MM;//13;
+                        UnitType[SensorIdx] = Define.SensorInf.UNIT_FLW_MM;//13;
                         break;
                     default:
                         break;
