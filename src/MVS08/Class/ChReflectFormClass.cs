@@ -54,21 +54,21 @@ namespace MVS08.Class
 						{
 							// Module 1 channels need no shift. i is used directly as the index
 							// into the M1 arrays and as the SetOnOffFlg position.
-							case ( int )Define.SensorIdx.M1_SENSOR1:
-							case ( int )Define.SensorIdx.M1_SENSOR2:
-							case ( int )Define.SensorIdx.M1_SENSOR3:
-							case ( int )Define.SensorIdx.M1_SENSOR4:
-							case ( int )Define.SensorIdx.M1_SENSOR5:
-							case ( int )Define.SensorIdx.M1_SENSOR6:
-							case ( int )Define.SensorIdx.M1_SENSOR7:
-							case ( int )Define.SensorIdx.M1_SENSOR8:								
+							case Define.SensorIdx.M1_SENSOR1:
+							case Define.SensorIdx.M1_SENSOR2:
+							case Define.SensorIdx.M1_SENSOR3:
+							case Define.SensorIdx.M1_SENSOR4:
+							case Define.SensorIdx.M1_SENSOR5:
+							case Define.SensorIdx.M1_SENSOR6:
+							case Define.SensorIdx.M1_SENSOR7:
+							case Define.SensorIdx.M1_SENSOR8:								
 								// The selected module decides which set of source arrays is read.
 								// The target module is fixed by the channel block above. If
 								// NowSelectModIdx matches no case, nothing is copied for this
 								// channel and the method still returns 0.
 								switch( NowSelectModIdx )
 								{
-									case ( int )Define.SensorIdx.MODULE1:
+									case Define.SensorIdx.MODULE1:
 										//センサ使用フラグ										
 										SetOnOffFlg( ref MVS08SettingEdit.M1SensorUse, i, SensorUseCheckBox );
 										// The whole module 1 flag word is stored, not only bit i.
@@ -192,7 +192,7 @@ namespace MVS08.Class
 									// arrays at NowSelectRow, and the target is module 1 at i.
 									// NowSelectRow must be a valid index into the source module's
 									// arrays.
-									case ( int )Define.SensorIdx.MODULE2:
+									case Define.SensorIdx.MODULE2:
 										//センサ使用フラグ
 										SetOnOffFlg( ref MVS08SettingEdit.M1SensorUse, i, SensorUseCheckBox );
 										MVS08ModuleSetting[NowSelectFileIdx].M1SensorUse = MVS08SettingEdit.M1SensorUse;
@@ -282,7 +282,7 @@ namespace MVS08.Class
 									// This case copies from module 3 into module 1. The target
 									// flag words are still the M1 ones, because the flag word
 									// follows the target, not the source.
-									case ( int )Define.SensorIdx.MODULE3:
+									case Define.SensorIdx.MODULE3:
 										//センサ使用フラグ
 										SetOnOffFlg( ref MVS08SettingEdit.M1SensorUse, i, SensorUseCheckBox );
 										MVS08ModuleSetting[NowSelectFileIdx].M1SensorUse = MVS08SettingEdit.M1SensorUse;
@@ -375,14 +375,14 @@ namespace MVS08.Class
 							
 							// Targets on module 2 write the M2 arrays and M2 flag words, whatever
 							// the source module is.
-							case ( int )Define.SensorIdx.M2_SENSOR1:
-							case ( int )Define.SensorIdx.M2_SENSOR2:
-							case ( int )Define.SensorIdx.M2_SENSOR3:
-							case ( int )Define.SensorIdx.M2_SENSOR4:
-							case ( int )Define.SensorIdx.M2_SENSOR5:
-							case ( int )Define.SensorIdx.M2_SENSOR6:
-							case ( int )Define.SensorIdx.M2_SENSOR7:
-							case ( int )Define.SensorIdx.M2_SENSOR8:
+							case Define.SensorIdx.M2_SENSOR1:
+							case Define.SensorIdx.M2_SENSOR2:
+							case Define.SensorIdx.M2_SENSOR3:
+							case Define.SensorIdx.M2_SENSOR4:
+							case Define.SensorIdx.M2_SENSOR5:
+							case Define.SensorIdx.M2_SENSOR6:
+							case Define.SensorIdx.M2_SENSOR7:
+							case Define.SensorIdx.M2_SENSOR8:
 								// Module 2 arrays are indexed from 0, so the global channel number
 								// is shifted down by eight. For example, i = 11 gives IdxMod2 = 3,
 								// the fourth entry of each M2 array. The field is rewritten here
@@ -392,7 +392,7 @@ namespace MVS08.Class
 								{							
 									// Copies module 1 source values into module 2 at IdxMod2.
 									// NowSelectRow indexes the M1 arrays.
-									case ( int )Define.SensorIdx.MODULE1:
+									case Define.SensorIdx.MODULE1:
 										//センサ使用フラグ
 										SetOnOffFlg( ref MVS08SettingEdit.M2SensorUse, IdxMod2 ,SensorUseCheckBox );
 										MVS08ModuleSetting[NowSelectFileIdx].M2SensorUse = MVS08SettingEdit.M2SensorUse;
@@ -479,7 +479,7 @@ namespace MVS08.Class
 										MVS08ModuleSetting[NowSelectFileIdx].M2AreaMM[IdxMod2] = MVS08SettingEdit.M2AreaMM[IdxMod2];
 									break;
 									
-									case ( int )Define.SensorIdx.MODULE2:
+									case Define.SensorIdx.MODULE2:
 										//センサ使用フラグ
 										SetOnOffFlg( ref MVS08SettingEdit.M2SensorUse, IdxMod2 ,SensorUseCheckBox );
 										MVS08ModuleSetting[NowSelectFileIdx].M2SensorUse = MVS08SettingEdit.M2SensorUse;
@@ -571,7 +571,7 @@ namespace MVS08.Class
 									break;
 									
 									// Copies module 3 source values into module 2.
-									case ( int )Define.SensorIdx.MODULE3:
+									case Define.SensorIdx.MODULE3:
 										//センサ使用フラグ
 										SetOnOffFlg( ref MVS08SettingEdit.M2SensorUse, IdxMod2 ,SensorUseCheckBox );
 										MVS08ModuleSetting[NowSelectFileIdx].M2SensorUse = MVS08SettingEdit.M2SensorUse;
@@ -660,21 +660,21 @@ namespace MVS08.Class
 								}
 							break;
 							
-							case ( int )Define.SensorIdx.M3_SENSOR1:
-							case ( int )Define.SensorIdx.M3_SENSOR2:
-							case ( int )Define.SensorIdx.M3_SENSOR3:
-							case ( int )Define.SensorIdx.M3_SENSOR4:
-							case ( int )Define.SensorIdx.M3_SENSOR5:
-							case ( int )Define.SensorIdx.M3_SENSOR6:
-							case ( int )Define.SensorIdx.M3_SENSOR7:
-							case ( int )Define.SensorIdx.M3_SENSOR8:
+							case Define.SensorIdx.M3_SENSOR1:
+							case Define.SensorIdx.M3_SENSOR2:
+							case Define.SensorIdx.M3_SENSOR3:
+							case Define.SensorIdx.M3_SENSOR4:
+							case Define.SensorIdx.M3_SENSOR5:
+							case Define.SensorIdx.M3_SENSOR6:
+							case Define.SensorIdx.M3_SENSOR7:
+							case Define.SensorIdx.M3_SENSOR8:
 								// Module 3 is shifted by sixteen in the same way. For example, i =
 								// 19 gives IdxMod3 = 3, and i = 16 gives 0.
 								IdxMod3 = i - 16;
 								switch( NowSelectModIdx )
 								{
 									// Copies module 1 source values into module 3 at IdxMod3.
-									case ( int )Define.SensorIdx.MODULE1:
+									case Define.SensorIdx.MODULE1:
 										//センサ使用フラグ
 										SetOnOffFlg( ref MVS08SettingEdit.M3SensorUse, IdxMod3, SensorUseCheckBox );
 										MVS08ModuleSetting[NowSelectFileIdx].M3SensorUse = MVS08SettingEdit.M3SensorUse;
@@ -762,7 +762,7 @@ namespace MVS08.Class
 									break;
 									
 									// Copies module 2 source values into module 3.
-									case ( int )Define.SensorIdx.MODULE2:
+									case Define.SensorIdx.MODULE2:
 										//センサ使用フラグ
 										SetOnOffFlg( ref MVS08SettingEdit.M3SensorUse, IdxMod3, SensorUseCheckBox );
 										MVS08ModuleSetting[NowSelectFileIdx].M3SensorUse = MVS08SettingEdit.M3SensorUse;
@@ -849,7 +849,7 @@ namespace MVS08.Class
 										MVS08ModuleSetting[NowSelectFileIdx].M3AreaMM[IdxMod3] = MVS08SettingEdit.M3AreaMM[IdxMod3];
 									break;
 									
-									case ( int )Define.SensorIdx.MODULE3:
+									case Define.SensorIdx.MODULE3:
 										//センサ使用フラグ
 										SetOnOffFlg( ref MVS08SettingEdit.M3SensorUse, IdxMod3, SensorUseCheckBox );
 										MVS08ModuleSetting[NowSelectFileIdx].M3SensorUse = MVS08SettingEdit.M3SensorUse;
@@ -967,39 +967,39 @@ namespace MVS08.Class
 			// switch with no effect.
 			switch( SensorIdx )
 			{
-				case ( int )Define.SensorIdx.SENSOR1:
+				case Define.SensorIdx.SENSOR1:
 					// Each channel position has its own bit position, given by
 					// GAGE_FLAG.START_CHn. FlgOnOff is asked to set or clear that position
 					// according to OnOffFlg, and the result goes back through the ref.
-					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, ( int )Define.CH_NUM.ExponentOf2.CH1,OnOffFlg );
+					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, Define.CH_NUM.ExponentOf2.CH1,OnOffFlg );
 				break;
 				
-				case ( int )Define.SensorIdx.SENSOR2:
-					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, ( int )Define.CH_NUM.ExponentOf2.CH2,OnOffFlg );
+				case Define.SensorIdx.SENSOR2:
+					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, Define.CH_NUM.ExponentOf2.CH2,OnOffFlg );
 				break;
 				
-				case ( int )Define.SensorIdx.SENSOR3:
-					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, ( int )Define.CH_NUM.ExponentOf2.CH3,OnOffFlg );
+				case Define.SensorIdx.SENSOR3:
+					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, Define.CH_NUM.ExponentOf2.CH3,OnOffFlg );
 				break;
 				
-				case ( int )Define.SensorIdx.SENSOR4:
-					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, ( int )Define.CH_NUM.ExponentOf2.CH4,OnOffFlg );
+				case Define.SensorIdx.SENSOR4:
+					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, Define.CH_NUM.ExponentOf2.CH4,OnOffFlg );
 				break;
 				
-				case ( int )Define.SensorIdx.SENSOR5:
-					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, ( int )Define.CH_NUM.ExponentOf2.CH5,OnOffFlg );
+				case Define.SensorIdx.SENSOR5:
+					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, Define.CH_NUM.ExponentOf2.CH5,OnOffFlg );
 				break;
 				
-				case ( int )Define.SensorIdx.SENSOR6:
-					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, ( int )Define.CH_NUM.ExponentOf2.CH6,OnOffFlg );
+				case Define.SensorIdx.SENSOR6:
+					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, Define.CH_NUM.ExponentOf2.CH6,OnOffFlg );
 				break;
 				
-				case ( int )Define.SensorIdx.SENSOR7:
-					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, ( int )Define.CH_NUM.ExponentOf2.CH7,OnOffFlg );
+				case Define.SensorIdx.SENSOR7:
+					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, Define.CH_NUM.ExponentOf2.CH7,OnOffFlg );
 				break;
 				
-				case ( int )Define.SensorIdx.SENSOR8:
-					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, ( int )Define.CH_NUM.ExponentOf2.CH8,OnOffFlg );
+				case Define.SensorIdx.SENSOR8:
+					DataGetSet.SET.FlgOnOff( ref SensorUseFlg, Define.CH_NUM.ExponentOf2.CH8,OnOffFlg );
 				break;
 			}
 		}
@@ -1047,17 +1047,17 @@ namespace MVS08.Class
 					{
 						switch( i )
 						{
-							case ( int )Define.SensorIdx.M1_SENSOR1:
-							case ( int )Define.SensorIdx.M1_SENSOR2:
-							case ( int )Define.SensorIdx.M1_SENSOR3:
-							case ( int )Define.SensorIdx.M1_SENSOR4:
-							case ( int )Define.SensorIdx.M1_SENSOR5:
-							case ( int )Define.SensorIdx.M1_SENSOR6:
-							case ( int )Define.SensorIdx.M1_SENSOR7:
-							case ( int )Define.SensorIdx.M1_SENSOR8:
+							case Define.SensorIdx.M1_SENSOR1:
+							case Define.SensorIdx.M1_SENSOR2:
+							case Define.SensorIdx.M1_SENSOR3:
+							case Define.SensorIdx.M1_SENSOR4:
+							case Define.SensorIdx.M1_SENSOR5:
+							case Define.SensorIdx.M1_SENSOR6:
+							case Define.SensorIdx.M1_SENSOR7:
+							case Define.SensorIdx.M1_SENSOR8:
 								// Target module for global channels CH_01 to CH_08. Here i is
 								// already the position inside that module.
-								ModIdx = ( int )Define.SensorIdx.MODULE1;
+								ModIdx = Define.SensorIdx.MODULE1;
 								
 								// This call changes the CheckFlg of the source entry
 								// [NowSelectModIdx, NowSelectSensorIdx], not the target's. The
@@ -1066,7 +1066,7 @@ namespace MVS08.Class
 								// source channel carries the same checkbox states as every channel
 								// it was copied to, even if the source itself was not checked in
 								// CheckCh.
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.MonitorFrame1_On , MonZone_1ChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.MonitorFrame1_On , MonZone_1ChkBox );
 								// The target's whole CheckFlg word is replaced, not just one bit.
 								// Any target bit that no checkbox here controls takes the source's
 								// value instead of keeping its own.
@@ -1084,7 +1084,7 @@ namespace MVS08.Class
 								// from its checkbox, copy the word, then copy that check's own
 								// fields. Keep the bit step first, or the target gets a word
 								// without the new bit until the next copy.
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.MonitorFrame2_On , MonZone_2ChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.MonitorFrame2_On , MonZone_2ChkBox );
 								AlarmSettingEdit[ ModIdx ,i ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,i ].MonitorFrame2CheckMode = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame2CheckMode;
 								AlarmSettingEdit[ ModIdx ,i ].MonitorFrame2StartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame2StartTime;
@@ -1092,30 +1092,30 @@ namespace MVS08.Class
 								AlarmSettingEdit[ ModIdx ,i ].MonitorFrame2StartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame2StartValue;
 								AlarmSettingEdit[ ModIdx ,i ].MonitorFrame2EndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame2EndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.TSecondsMonitor_On , TSecondsMonitorChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.TSecondsMonitor_On , TSecondsMonitorChkBox );
 								AlarmSettingEdit[ ModIdx ,i ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,i ].TSecondsMonitorTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TSecondsMonitorTime;
 								AlarmSettingEdit[ ModIdx ,i ].TSecondsMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TSecondsMonitorStartValue;
 								AlarmSettingEdit[ ModIdx ,i ].TSecondsMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TSecondsMonitorEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.PeakTimeMonitor_On , MonTimePeakChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.PeakTimeMonitor_On , MonTimePeakChkBox );
 								AlarmSettingEdit[ ModIdx ,i ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,i ].PeakTimeMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].PeakTimeMonitorStartValue;
 								AlarmSettingEdit[ ModIdx ,i ].PeakTimeMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].PeakTimeMonitorEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.SekibunValueMonitor_On , SekibunValueMonitorChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.SekibunValueMonitor_On , SekibunValueMonitorChkBox );
 								AlarmSettingEdit[ ModIdx ,i ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,i ].SekibunValueMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SekibunValueMonitorStartValue;
 								AlarmSettingEdit[ ModIdx ,i ].SekibunValueMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SekibunValueMonitorEndValue;
 								
 								// WAVEFORM_ALLMONITOR has no fields of its own here; only its bit
 								// travels to the target.
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.WaveformAllMonitor_On , WaveformAllMonitorChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.WaveformAllMonitor_On , WaveformAllMonitorChkBox );
 								AlarmSettingEdit[ ModIdx ,i ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								
 								// TUKIDASI_MONITOR carries both a time window and a value range,
 								// four fields in all.
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.TukidasiMonitor_On , TukidasiMonitorChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.TukidasiMonitor_On , TukidasiMonitorChkBox );
 								AlarmSettingEdit[ ModIdx ,i ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,i ].TukidasiMonitorStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TukidasiMonitorStartTime;
 								AlarmSettingEdit[ ModIdx ,i ].TukidasiMonitorEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TukidasiMonitorEndTime;
@@ -1125,21 +1125,21 @@ namespace MVS08.Class
 								// PEAKSEKIBUNVALUE_MONITOR and SEKIBUNVALUE_MONITOR are separate
 								// bits with separate value pairs. Each is copied only under its
 								// own checkbox bit.
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.PeakSekibunValueMonitor_On , PeakSekibunValueChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.PeakSekibunValueMonitor_On , PeakSekibunValueChkBox );
 								AlarmSettingEdit[ ModIdx ,i ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,i ].PeakSekibunValueMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].PeakSekibunValueMonitorStartValue;
 								AlarmSettingEdit[ ModIdx ,i ].PeakSekibunValueMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].PeakSekibunValueMonitorEndValue;
 								
 								// V_P_WAVEFORM carries a single value, V_P_SwitchValue, copied as
 								// it stands.
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.V_P_Switch_On , V_P_SwitchChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.V_P_Switch_On , V_P_SwitchChkBox );
 								AlarmSettingEdit[ ModIdx ,i ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,i ].V_P_SwitchValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].V_P_SwitchValue;
 								
 								// The rise start, end and time are copied as three separate
 								// fields. Nothing here derives RiseTime from the other two, so the
 								// target keeps whatever relation they have in the source.
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.RiseTime_On , RiseTimeCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.RiseTime_On , RiseTimeCheckBox );
 								AlarmSettingEdit[ ModIdx ,i ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,i ].RiseStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].RiseStartTime;
 								AlarmSettingEdit[ ModIdx ,i ].RiseEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].RiseEndTime;
@@ -1147,7 +1147,7 @@ namespace MVS08.Class
 								
 								// The fall fields are copied the same way as the rise fields;
 								// FallTime is not derived here.
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.FallTime_On , FallTimeCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.FallTime_On , FallTimeCheckBox );
 								AlarmSettingEdit[ ModIdx ,i ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,i ].FallStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].FallStartTime;
 								AlarmSettingEdit[ ModIdx ,i ].FallEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].FallEndTime;
@@ -1156,12 +1156,12 @@ namespace MVS08.Class
 								// AVG_MONITOR and SECTION_AVG_MONITOR are separate bits. The plain
 								// average carries only start and end values, while the section
 								// average below also carries its own start and end times.
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.Avg_On , AvgCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.Avg_On , AvgCheckBox );
 								AlarmSettingEdit[ ModIdx ,i ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,i ].AvgStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].AvgStartValue;
 								AlarmSettingEdit[ ModIdx ,i ].AvgEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].AvgEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.SectionAvg_On , SectionAvgCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.SectionAvg_On , SectionAvgCheckBox );
 								AlarmSettingEdit[ ModIdx ,i ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,i ].SectionAvgStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionAvgStartTime;
 								AlarmSettingEdit[ ModIdx ,i ].SectionAvgEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionAvgEndTime;
@@ -1170,7 +1170,7 @@ namespace MVS08.Class
 								
 								// SECTION_SEKIBUN_MONITOR has both times and values, copied whole
 								// like the section average.
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.SekibunAvg_On , SectionSekibunCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.SekibunAvg_On , SectionSekibunCheckBox );
 								// The target keeps only this last CheckFlg copy. Each earlier copy
 								// in the block is overwritten by the next one, and only this copy
 								// holds all fourteen checkbox bits. A new check added to the
@@ -1199,26 +1199,26 @@ namespace MVS08.Class
 								}
 							break;
 							
-							case ( int )Define.SensorIdx.M2_SENSOR1:
-							case ( int )Define.SensorIdx.M2_SENSOR2:
-							case ( int )Define.SensorIdx.M2_SENSOR3:
-							case ( int )Define.SensorIdx.M2_SENSOR4:
-							case ( int )Define.SensorIdx.M2_SENSOR5:
-							case ( int )Define.SensorIdx.M2_SENSOR6:
-							case ( int )Define.SensorIdx.M2_SENSOR7:
-							case ( int )Define.SensorIdx.M2_SENSOR8:
+							case Define.SensorIdx.M2_SENSOR1:
+							case Define.SensorIdx.M2_SENSOR2:
+							case Define.SensorIdx.M2_SENSOR3:
+							case Define.SensorIdx.M2_SENSOR4:
+							case Define.SensorIdx.M2_SENSOR5:
+							case Define.SensorIdx.M2_SENSOR6:
+							case Define.SensorIdx.M2_SENSOR7:
+							case Define.SensorIdx.M2_SENSOR8:
 								// This counts from CH_09, so CH_09 becomes entry 0 of module 2 in
 								// AlarmSettingEdit. The result is the channel position inside the
 								// module, the second index of AlarmSettingEdit.
-								CopyChIdx2 = i - ( int )Define.SensorIdx.M2_SENSOR1;
+								CopyChIdx2 = i - Define.SensorIdx.M2_SENSOR1;
 								// Target module for CH_09 to CH_16.
-								ModIdx = ( int )Define.SensorIdx.MODULE2;
+								ModIdx = Define.SensorIdx.MODULE2;
 								
 								// The checkbox bits are set on the source again for every target
 								// channel. With the same checkbox values, every pass produces the
 								// same word. So the result does not depend on how many channels
 								// are checked or in what order they come.
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.MonitorFrame1_On , MonZone_1ChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.MonitorFrame1_On , MonZone_1ChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].MonitorFrame1CheckMode = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame1CheckMode;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].MonitorFrame1StartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame1StartTime;
@@ -1226,7 +1226,7 @@ namespace MVS08.Class
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].MonitorFrame1StartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame1StartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].MonitorFrame1EndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame1EndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.MonitorFrame2_On , MonZone_2ChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.MonitorFrame2_On , MonZone_2ChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].MonitorFrame2CheckMode = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame2CheckMode;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].MonitorFrame2StartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame2StartTime;
@@ -1234,66 +1234,66 @@ namespace MVS08.Class
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].MonitorFrame2StartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame2StartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].MonitorFrame2EndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame2EndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.TSecondsMonitor_On , TSecondsMonitorChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.TSecondsMonitor_On , TSecondsMonitorChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].TSecondsMonitorTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TSecondsMonitorTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].TSecondsMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TSecondsMonitorStartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].TSecondsMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TSecondsMonitorEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.PeakTimeMonitor_On , MonTimePeakChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.PeakTimeMonitor_On , MonTimePeakChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].PeakTimeMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].PeakTimeMonitorStartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].PeakTimeMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].PeakTimeMonitorEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.SekibunValueMonitor_On , SekibunValueMonitorChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.SekibunValueMonitor_On , SekibunValueMonitorChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].SekibunValueMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SekibunValueMonitorStartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].SekibunValueMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SekibunValueMonitorEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.WaveformAllMonitor_On , WaveformAllMonitorChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.WaveformAllMonitor_On , WaveformAllMonitorChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.TukidasiMonitor_On , TukidasiMonitorChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.TukidasiMonitor_On , TukidasiMonitorChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].TukidasiMonitorStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TukidasiMonitorStartTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].TukidasiMonitorEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TukidasiMonitorEndTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].TukidasiMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TukidasiMonitorStartValue;	
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].TukidasiMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TukidasiMonitorEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.PeakSekibunValueMonitor_On , PeakSekibunValueChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.PeakSekibunValueMonitor_On , PeakSekibunValueChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].PeakSekibunValueMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].PeakSekibunValueMonitorStartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].PeakSekibunValueMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].PeakSekibunValueMonitorEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.V_P_Switch_On , V_P_SwitchChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.V_P_Switch_On , V_P_SwitchChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].V_P_SwitchValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].V_P_SwitchValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.RiseTime_On , RiseTimeCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.RiseTime_On , RiseTimeCheckBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].RiseStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].RiseStartTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].RiseEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].RiseEndTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].RiseTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].RiseTime;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.FallTime_On , FallTimeCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.FallTime_On , FallTimeCheckBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].FallStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].FallStartTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].FallEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].FallEndTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].FallTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].FallTime;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.Avg_On , AvgCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.Avg_On , AvgCheckBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].AvgStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].AvgStartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].AvgEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].AvgEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.SectionAvg_On , SectionAvgCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.SectionAvg_On , SectionAvgCheckBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].SectionAvgStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionAvgStartTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].SectionAvgEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionAvgEndTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].SectionAvgStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionAvgStartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].SectionAvgEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionAvgEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.SekibunAvg_On , SectionSekibunCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.SekibunAvg_On , SectionSekibunCheckBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].SectionSekibunStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionSekibunStartTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx2 ].SectionSekibunEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionSekibunEndTime;
@@ -1311,22 +1311,22 @@ namespace MVS08.Class
 								}
 							break;
 							
-							case ( int )Define.SensorIdx.M3_SENSOR1:
-							case ( int )Define.SensorIdx.M3_SENSOR2:
-							case ( int )Define.SensorIdx.M3_SENSOR3:
-							case ( int )Define.SensorIdx.M3_SENSOR4:
-							case ( int )Define.SensorIdx.M3_SENSOR5:
-							case ( int )Define.SensorIdx.M3_SENSOR6:
-							case ( int )Define.SensorIdx.M3_SENSOR7:
-							case ( int )Define.SensorIdx.M3_SENSOR8:
+							case Define.SensorIdx.M3_SENSOR1:
+							case Define.SensorIdx.M3_SENSOR2:
+							case Define.SensorIdx.M3_SENSOR3:
+							case Define.SensorIdx.M3_SENSOR4:
+							case Define.SensorIdx.M3_SENSOR5:
+							case Define.SensorIdx.M3_SENSOR6:
+							case Define.SensorIdx.M3_SENSOR7:
+							case Define.SensorIdx.M3_SENSOR8:
 								// This counts from CH_17, so CH_17 becomes entry 0 of module 3.
-								CopyChIdx3 = i - ( int )Define.SensorIdx.M3_SENSOR1;
+								CopyChIdx3 = i - Define.SensorIdx.M3_SENSOR1;
 								// Target module for CH_17 to CH_24.
-								ModIdx = (int)Define.SensorIdx.MODULE3;
+								ModIdx = Define.SensorIdx.MODULE3;
 								
 								// The source bits are set again here exactly as in the module 1
 								// block. The same checkbox values give the same source word.
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.MonitorFrame1_On , MonZone_1ChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.MonitorFrame1_On , MonZone_1ChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].MonitorFrame1CheckMode = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame1CheckMode;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].MonitorFrame1StartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame1StartTime;
@@ -1334,7 +1334,7 @@ namespace MVS08.Class
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].MonitorFrame1StartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame1StartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].MonitorFrame1EndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame1EndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.MonitorFrame2_On , MonZone_2ChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.MonitorFrame2_On , MonZone_2ChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].MonitorFrame2CheckMode = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame2CheckMode;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].MonitorFrame2StartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame2StartTime;
@@ -1342,66 +1342,66 @@ namespace MVS08.Class
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].MonitorFrame2StartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame2StartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].MonitorFrame2EndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].MonitorFrame2EndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.TSecondsMonitor_On , TSecondsMonitorChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.TSecondsMonitor_On , TSecondsMonitorChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].TSecondsMonitorTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TSecondsMonitorTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].TSecondsMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TSecondsMonitorStartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].TSecondsMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TSecondsMonitorEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.PeakTimeMonitor_On , MonTimePeakChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.PeakTimeMonitor_On , MonTimePeakChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].PeakTimeMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].PeakTimeMonitorStartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].PeakTimeMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].PeakTimeMonitorEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.SekibunValueMonitor_On , SekibunValueMonitorChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.SekibunValueMonitor_On , SekibunValueMonitorChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].SekibunValueMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SekibunValueMonitorStartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].SekibunValueMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SekibunValueMonitorEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.WaveformAllMonitor_On , WaveformAllMonitorChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.WaveformAllMonitor_On , WaveformAllMonitorChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.TukidasiMonitor_On , TukidasiMonitorChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.TukidasiMonitor_On , TukidasiMonitorChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].TukidasiMonitorStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TukidasiMonitorStartTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].TukidasiMonitorEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TukidasiMonitorEndTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].TukidasiMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TukidasiMonitorStartValue;	
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].TukidasiMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].TukidasiMonitorEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.PeakSekibunValueMonitor_On , PeakSekibunValueChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.PeakSekibunValueMonitor_On , PeakSekibunValueChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].PeakSekibunValueMonitorStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].PeakSekibunValueMonitorStartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].PeakSekibunValueMonitorEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].PeakSekibunValueMonitorEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.V_P_Switch_On , V_P_SwitchChkBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.V_P_Switch_On , V_P_SwitchChkBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].V_P_SwitchValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].V_P_SwitchValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.RiseTime_On , RiseTimeCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.RiseTime_On , RiseTimeCheckBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].RiseStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].RiseStartTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].RiseEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].RiseEndTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].RiseTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].RiseTime;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.FallTime_On , FallTimeCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.FallTime_On , FallTimeCheckBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].FallStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].FallStartTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].FallEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].FallEndTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].FallTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].FallTime;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.Avg_On , AvgCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.Avg_On , AvgCheckBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].AvgStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].AvgStartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].AvgEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].AvgEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.SectionAvg_On , SectionAvgCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.SectionAvg_On , SectionAvgCheckBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].SectionAvgStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionAvgStartTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].SectionAvgEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionAvgEndTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].SectionAvgStartValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionAvgStartValue;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].SectionAvgEndValue = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionAvgEndValue;
 								
-								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  ( int )Define.AlarmOnOffFlg.SekibunAvg_On , SectionSekibunCheckBox );
+								DataGetSet.SET.FlgOnOff( ref AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg ,  Define.AlarmOnOffFlg.SekibunAvg_On , SectionSekibunCheckBox );
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].CheckFlg = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].CheckFlg;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].SectionSekibunStartTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionSekibunStartTime;
 								AlarmSettingEdit[ ModIdx ,CopyChIdx3 ].SectionSekibunEndTime = AlarmSettingEdit[NowSelectModIdx, NowSelectSensorIdx ].SectionSekibunEndTime;
