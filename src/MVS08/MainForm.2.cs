@@ -309,20 +309,20 @@ namespace MVS08
 
             // 設定情報　使用ファイル
             VariableData.ModuleSetting.UseSettingIdx = Properties.Settings.Default.UseSettingIdx;
-            VariableData.ModuleSetting.SettingFileData[(int)Define.SensorIdx.MODULE1].SettingFileName = new List<string>();
-            VariableData.ModuleSetting.SettingFileData[(int)Define.SensorIdx.MODULE2].SettingFileName = new List<string>();
-            VariableData.ModuleSetting.SettingFileData[(int)Define.SensorIdx.MODULE3].SettingFileName = new List<string>();
+            VariableData.ModuleSetting.SettingFileData[Define.SensorIdx.MODULE1].SettingFileName = new List<string>();
+            VariableData.ModuleSetting.SettingFileData[Define.SensorIdx.MODULE2].SettingFileName = new List<string>();
+            VariableData.ModuleSetting.SettingFileData[Define.SensorIdx.MODULE3].SettingFileName = new List<string>();
 
-            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings01.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings02.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings03.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings04.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings05.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings06.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings07.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings08.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings09.XML");
-            DataGetSet.SET.SettingFileNameAdd((int)Define.SensorIdx.MODULE1, "Settings10.XML");
+            DataGetSet.SET.SettingFileNameAdd(Define.SensorIdx.MODULE1, "Settings01.XML");
+            DataGetSet.SET.SettingFileNameAdd(Define.SensorIdx.MODULE1, "Settings02.XML");
+            DataGetSet.SET.SettingFileNameAdd(Define.SensorIdx.MODULE1, "Settings03.XML");
+            DataGetSet.SET.SettingFileNameAdd(Define.SensorIdx.MODULE1, "Settings04.XML");
+            DataGetSet.SET.SettingFileNameAdd(Define.SensorIdx.MODULE1, "Settings05.XML");
+            DataGetSet.SET.SettingFileNameAdd(Define.SensorIdx.MODULE1, "Settings06.XML");
+            DataGetSet.SET.SettingFileNameAdd(Define.SensorIdx.MODULE1, "Settings07.XML");
+            DataGetSet.SET.SettingFileNameAdd(Define.SensorIdx.MODULE1, "Settings08.XML");
+            DataGetSet.SET.SettingFileNameAdd(Define.SensorIdx.MODULE1, "Settings09.XML");
+            DataGetSet.SET.SettingFileNameAdd(Define.SensorIdx.MODULE1, "Settings10.XML");
 
             // Each of the 10 setting files that passes the check is loaded into its own slot. Only
             // the file whose index equals UseSettingIdx is also loaded into the active settings.
@@ -341,7 +341,7 @@ namespace MVS08
                     DataGetSet.SET.IO_SettingCopy(ReadIO_PortSetting, ref VariableData.ModuleSetting.MVS08IO_PortSetting, idx);
                     DataGetSet.SET.AlarmSettingCopy(ReadAlarmSetting, ref VariableData.ModuleSetting.MVS08AlarmSetting, idx);
 
-                    DataGetSet.SET.SettingFileNameSet((int)Define.SensorIdx.MODULE1, idx, Path.GetFileName(sFileName));
+                    DataGetSet.SET.SettingFileNameSet(Define.SensorIdx.MODULE1, idx, Path.GetFileName(sFileName));
                     if (VariableData.ModuleSetting.UseSettingIdx == idx)
                     {
                         FileClass.XmlFile.SettingDataRead(sFileName, ref MVS08Setting, ref IO_PortSetting, ref AlarmSetting);

@@ -93,13 +93,13 @@ namespace MVS08
 
                     switch (SelectModuleIdx)
                     {
-                        case (int)Define.SensorIdx.MODULE1:
+                        case Define.SensorIdx.MODULE1:
                             iRtn = MeasureDataClass.GetMpaData(MainForm.BaseSensorDataM1, xyCursor.XPosition, SelectSensorIdx, out Value);
                             break;
-                        case (int)Define.SensorIdx.MODULE2:
+                        case Define.SensorIdx.MODULE2:
                             iRtn = MeasureDataClass.GetMpaData(MainForm.BaseSensorDataM2, xyCursor.XPosition, SelectSensorIdx, out Value);
                             break;
-                        case (int)Define.SensorIdx.MODULE3:
+                        case Define.SensorIdx.MODULE3:
                             iRtn = MeasureDataClass.GetMpaData(MainForm.BaseSensorDataM3, xyCursor.XPosition, SelectSensorIdx, out Value);
                             break;
                     }
@@ -126,13 +126,13 @@ namespace MVS08
                     double SampligPeriodS = Conversion.MsecToSec(MainForm.MVS08Setting.MeasureTimeIntervalMSec);
                     switch (this.SelectModuleIdx)
                     {
-                        case (int)Define.SensorIdx.MODULE1:
+                        case Define.SensorIdx.MODULE1:
                             iRtn = MeasureDataClass.GetSekibunData(MainForm.RcvSensorDataM1, xyCursor.XPosition, SelectSensorIdx, SampligPeriodS, out Value);
                             break;
-                        case (int)Define.SensorIdx.MODULE2:
+                        case Define.SensorIdx.MODULE2:
                             iRtn = MeasureDataClass.GetSekibunData(MainForm.RcvSensorDataM2, xyCursor.XPosition, SelectSensorIdx, SampligPeriodS, out Value);
                             break;
-                        case (int)Define.SensorIdx.MODULE3:
+                        case Define.SensorIdx.MODULE3:
                             iRtn = MeasureDataClass.GetSekibunData(MainForm.RcvSensorDataM3, xyCursor.XPosition, SelectSensorIdx, SampligPeriodS, out Value);
                             break;
                     }
@@ -179,7 +179,7 @@ namespace MVS08
             // would be left in the old unit.
             switch (moduleIdx)
             {
-                case (int)Define.SensorIdx.MODULE1:
+                case Define.SensorIdx.MODULE1:
                     // The new unit index is stored first, then each value is rewritten in place.
                     // Calling this twice with the same key converts the values twice.
                     this.MVS08SettingEdit.M1SensorUnit[sensorIdx] = newUnitIndex;
@@ -209,89 +209,89 @@ namespace MVS08
                     }
 
                     // モニタリング画面１開始（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame1StartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame1StartValue =
                         this.unitConv.ConvertUnit(
-                        convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame1StartValue, 0);
+                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame1StartValue, 0);
                     // モニタリング画面１終了（センサ単位）【採否】[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame1EndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame1EndValue =
                         this.unitConv.ConvertUnit(
-                        convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame1EndValue, 0);
+                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame1EndValue, 0);
                     // モニタリング画面２開始（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame2StartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame2StartValue =
                         this.unitConv.ConvertUnit(
-                        convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame2StartValue, 0);
+                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame2StartValue, 0);
                     // モニタリング画面２終了（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame2EndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame2EndValue =
                         this.unitConv.ConvertUnit(
-                        convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame2EndValue, 0);
+                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].MonitorFrame2EndValue, 0);
                     // Ｔ秒後開始値（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].TSecondsMonitorStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].TSecondsMonitorStartValue =
                         this.unitConv.ConvertUnit(
-                        convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].TSecondsMonitorStartValue, 0);
+                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].TSecondsMonitorStartValue, 0);
                     // Ｔ秒後終了値（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].TSecondsMonitorEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].TSecondsMonitorEndValue =
                        this.unitConv.ConvertUnit(
-                       convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].TSecondsMonitorEndValue, 0);
+                       convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].TSecondsMonitorEndValue, 0);
                     // 積分値監視開始値（センサ単位）[Hz･µs ｜ m/s]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].SekibunValueMonitorStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].SekibunValueMonitorStartValue =
                         this.unitConv.ConvertUnit(
-                        integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].SekibunValueMonitorStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                        integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].SekibunValueMonitorStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // 積分値監視終了値（センサ単位）[Hz･µs ｜ m/s]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].SekibunValueMonitorEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].SekibunValueMonitorEndValue =
                        this.unitConv.ConvertUnit(
-                       integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].SekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                       integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].SekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // 立ち上がりスパン（開始）【ｍｓ】[mm/spn]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].TukidasiMonitorStartTime =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].TukidasiMonitorStartTime =
                         this.unitConv.ConvertUnit(
-                        convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].TukidasiMonitorStartTime, 0);
+                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].TukidasiMonitorStartTime, 0);
                     // 立ち上がりスパン（終了）【ｍｓ】[mm/spn]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].TukidasiMonitorEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].TukidasiMonitorEndValue =
                         this.unitConv.ConvertUnit(
-                        convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].TukidasiMonitorEndValue, 0);
+                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].TukidasiMonitorEndValue, 0);
                     // ピーク積分値監視開始値（センサ単位）[Hz･µs ｜ m/s]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].PeakSekibunValueMonitorStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].PeakSekibunValueMonitorStartValue =
                        this.unitConv.ConvertUnit(
-                        integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].PeakSekibunValueMonitorStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                        integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].PeakSekibunValueMonitorStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // ピーク積分値監視終了値（センサ単位）[Hz･µs ｜ m/s]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].PeakSekibunValueMonitorEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].PeakSekibunValueMonitorEndValue =
                        this.unitConv.ConvertUnit(
-                       integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].PeakSekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                       integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].PeakSekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // ピークＰ・Ｖ切換値（センサ単位）【切換判定】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].V_P_SwitchValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].V_P_SwitchValue =
                         this.unitConv.ConvertUnit(
-                        convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].V_P_SwitchValue, 0);
+                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].V_P_SwitchValue, 0);
                     // 立ち上がり/立ち下がり/減衰取り込み開始値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].RiseTime =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].RiseTime =
                         this.unitConv.ConvertUnit(
-                        convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].RiseTime, 0);
+                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].RiseTime, 0);
                     // 立ち上がり/立ち下がり/減衰取り込み開始値（センサ単位）【加速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].FallTime =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].FallTime =
                         this.unitConv.ConvertUnit(
-                        convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].FallTime, 0);
+                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].FallTime, 0);
                     // 移動平均取込範囲開始値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].AvgStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].AvgStartValue =
                         this.unitConv.ConvertUnit(
-                        convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].AvgStartValue, 0);
+                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].AvgStartValue, 0);
                     // 移動平均取込範囲終了値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].AvgEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].AvgEndValue =
                         this.unitConv.ConvertUnit(
-                        convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].AvgEndValue, 0);
+                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].AvgEndValue, 0);
                     // 区間平均取込範囲開始値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].SectionAvgStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].SectionAvgStartValue =
                         this.unitConv.ConvertUnit(
-                       convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].SectionAvgStartValue, 0);
+                       convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].SectionAvgStartValue, 0);
                     // 区間平均取込範囲終了値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].SectionAvgEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].SectionAvgEndValue =
                         this.unitConv.ConvertUnit(
-                       convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].SectionAvgEndValue, 0);
+                       convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].SectionAvgEndValue, 0);
                     // 区間積分取込範囲開始値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].SectionSekibunStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].SectionSekibunStartValue =
                        this.unitConv.ConvertUnit(
-                       integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].SectionSekibunStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                       integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].SectionSekibunStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // 区間積分取込範囲終了値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].SectionSekibunEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].SectionSekibunEndValue =
                         this.unitConv.ConvertUnit(
-                       integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE1, sensorIdx].SectionSekibunEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                       integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].SectionSekibunEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // Integrated thresholds use integratedCovKey together with the measure time
                     // span converted from milliseconds to seconds. Dividing by 1000.0 forces
                     // floating-point division, so for example 500 ms becomes 0.5, not 0. All other
@@ -299,7 +299,7 @@ namespace MVS08
                     break;
                 // Module 2 follows the same order and the same rules as module 1, writing to the
                 // M2 arrays and to the module 2 row of the alarm settings.
-                case (int)Define.SensorIdx.MODULE2:
+                case Define.SensorIdx.MODULE2:
                     this.MVS08SettingEdit.M2SensorUnit[sensorIdx] = newUnitIndex;
 
                     // センサ単位変換[kPa]
@@ -325,81 +325,81 @@ namespace MVS08
                     }
 
                     // モニタリング画面１開始（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame1StartValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame1StartValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame1StartValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame1StartValue, 0);
                     // モニタリング画面１終了（センサ単位）【採否】[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame1EndValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame1EndValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame1EndValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame1EndValue, 0);
                     // モニタリング画面２開始（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame2StartValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame2StartValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame2StartValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame2StartValue, 0);
                     // モニタリング画面２終了（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame2EndValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame2EndValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame2EndValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].MonitorFrame2EndValue, 0);
                     // Ｔ秒後開始値（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].TSecondsMonitorStartValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].TSecondsMonitorStartValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TSecondsMonitorStartValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TSecondsMonitorStartValue, 0);
                     // Ｔ秒後終了値（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].TSecondsMonitorEndValue =
-                       this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].TSecondsMonitorEndValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TSecondsMonitorEndValue =
+                       this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TSecondsMonitorEndValue, 0);
                     // 積分値監視開始値（センサ単位）[Hz･µs ｜ m/s]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].SekibunValueMonitorStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].SekibunValueMonitorStartValue =
                         this.unitConv.ConvertUnit(
-                        integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].SekibunValueMonitorStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                        integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].SekibunValueMonitorStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // 積分値監視終了値（センサ単位）[Hz･µs ｜ m/s]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].SekibunValueMonitorEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].SekibunValueMonitorEndValue =
                        this.unitConv.ConvertUnit(
-                       integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].SekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                       integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].SekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // 立ち上がりスパン（開始）【ｍｓ】[mm/spn]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorStartTime =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorStartTime, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorStartTime =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorStartTime, 0);
                     // 立ち上がりスパン（終了）【ｍｓ】[mm/spn]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorEndValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorEndValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorEndValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorEndValue, 0);
                     // ピーク積分値監視開始値（センサ単位）[Hz･µs ｜ m/s]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].PeakSekibunValueMonitorStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].PeakSekibunValueMonitorStartValue =
                        this.unitConv.ConvertUnit(
-                        integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].PeakSekibunValueMonitorStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                        integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].PeakSekibunValueMonitorStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // ピーク積分値監視終了値（センサ単位）[Hz･µs ｜ m/s]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].PeakSekibunValueMonitorEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].PeakSekibunValueMonitorEndValue =
                        this.unitConv.ConvertUnit(
-                       integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].PeakSekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                       integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].PeakSekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // ピークＰ・Ｖ切換値（センサ単位）【切換判定】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].V_P_SwitchValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].V_P_SwitchValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].V_P_SwitchValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].V_P_SwitchValue, 0);
                     // 立ち上がり/立ち下がり/減衰取り込み開始値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].RiseTime =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].RiseTime, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].RiseTime =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].RiseTime, 0);
                     // 立ち上がり/立ち下がり/減衰取り込み開始値（センサ単位）【加速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].FallTime =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].FallTime, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].FallTime =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].FallTime, 0);
                     // 移動平均取込範囲開始値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].AvgStartValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].AvgStartValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].AvgStartValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].AvgStartValue, 0);
                     // 移動平均取込範囲終了値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].AvgEndValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].AvgEndValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].AvgEndValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].AvgEndValue, 0);
                     // 区間平均取込範囲開始値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].SectionAvgStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].SectionAvgStartValue =
                         this.unitConv.ConvertUnit(
-                       convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].SectionAvgStartValue, 0);
+                       convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].SectionAvgStartValue, 0);
                     // 区間平均取込範囲終了値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].SectionAvgEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].SectionAvgEndValue =
                         this.unitConv.ConvertUnit(
-                       convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].SectionAvgEndValue, 0);
+                       convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].SectionAvgEndValue, 0);
                     // 区間積分取込範囲開始値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].SectionSekibunStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].SectionSekibunStartValue =
                        this.unitConv.ConvertUnit(
-                       integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].SectionSekibunStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                       integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].SectionSekibunStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // 区間積分取込範囲終了値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].SectionSekibunEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].SectionSekibunEndValue =
                         this.unitConv.ConvertUnit(
-                       integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE2, sensorIdx].SectionSekibunEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                       integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].SectionSekibunEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // Ends module 2. The module 3 branch below must match it field for field.
                     break;
                 // Module 3 follows the same order and the same rules, writing to the M3 arrays and
                 // to the module 3 row of the alarm settings.
-                case (int)Define.SensorIdx.MODULE3:
+                case Define.SensorIdx.MODULE3:
                     this.MVS08SettingEdit.M3SensorUnit[sensorIdx] = newUnitIndex;
 
                     // センサ単位変換[kPa]
@@ -425,76 +425,76 @@ namespace MVS08
                     }
 
                     // モニタリング画面１開始（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame1StartValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame1StartValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame1StartValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame1StartValue, 0);
                     // モニタリング画面１終了（センサ単位）【採否】[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame1EndValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame1EndValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame1EndValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame1EndValue, 0);
                     // モニタリング画面２開始（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame2StartValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame2StartValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame2StartValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame2StartValue, 0);
                     // モニタリング画面２終了（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame2EndValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame2EndValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame2EndValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].MonitorFrame2EndValue, 0);
                     // Ｔ秒後開始値（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].TSecondsMonitorStartValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].TSecondsMonitorStartValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TSecondsMonitorStartValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TSecondsMonitorStartValue, 0);
                     // Ｔ秒後終了値（センサ単位）[kPa|V]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].TSecondsMonitorEndValue =
-                       this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].TSecondsMonitorEndValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TSecondsMonitorEndValue =
+                       this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TSecondsMonitorEndValue, 0);
                     // 積分値監視開始値（センサ単位）[Hz･µs ｜ m/s]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].SekibunValueMonitorStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].SekibunValueMonitorStartValue =
                         this.unitConv.ConvertUnit(
-                        integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].SekibunValueMonitorStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                        integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].SekibunValueMonitorStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // 積分値監視終了値（センサ単位）[Hz･µs ｜ m/s]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].SekibunValueMonitorEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].SekibunValueMonitorEndValue =
                        this.unitConv.ConvertUnit(
-                       integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].SekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                       integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].SekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // 立ち上がりスパン（開始）【ｍｓ】[mm/spn]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorStartTime =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorStartTime, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorStartTime =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorStartTime, 0);
                     // 立ち上がりスパン（終了）【ｍｓ】[mm/spn]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorEndValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorEndValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorEndValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorEndValue, 0);
                     // ピーク積分値監視開始値（センサ単位）[Hz･µs ｜ m/s]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].PeakSekibunValueMonitorStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].PeakSekibunValueMonitorStartValue =
                        this.unitConv.ConvertUnit(
-                        integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].PeakSekibunValueMonitorStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                        integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].PeakSekibunValueMonitorStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // ピーク積分値監視終了値（センサ単位）[Hz･µs ｜ m/s]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].PeakSekibunValueMonitorEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].PeakSekibunValueMonitorEndValue =
                        this.unitConv.ConvertUnit(
-                       integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].PeakSekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                       integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].PeakSekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // ピークＰ・Ｖ切換値（センサ単位）【切換判定】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].V_P_SwitchValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].V_P_SwitchValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].V_P_SwitchValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].V_P_SwitchValue, 0);
                     // 立ち上がり/立ち下がり/減衰取り込み開始値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].RiseTime =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].RiseTime, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].RiseTime =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].RiseTime, 0);
                     // 立ち上がり/立ち下がり/減衰取り込み開始値（センサ単位）【加速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].FallTime =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].FallTime, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].FallTime =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].FallTime, 0);
                     // 移動平均取込範囲開始値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].AvgStartValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].AvgStartValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].AvgStartValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].AvgStartValue, 0);
                     // 移動平均取込範囲終了値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].AvgEndValue =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].AvgEndValue, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].AvgEndValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].AvgEndValue, 0);
                     // 区間平均取込範囲開始値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].SectionAvgStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].SectionAvgStartValue =
                         this.unitConv.ConvertUnit(
-                       convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].SectionAvgStartValue, 0);
+                       convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].SectionAvgStartValue, 0);
                     // 区間平均取込範囲終了値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].SectionAvgEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].SectionAvgEndValue =
                         this.unitConv.ConvertUnit(
-                       convKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].SectionAvgEndValue, 0);
+                       convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].SectionAvgEndValue, 0);
                     // 区間積分取込範囲開始値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].SectionSekibunStartValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].SectionSekibunStartValue =
                        this.unitConv.ConvertUnit(
-                       integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].SectionSekibunStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                       integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].SectionSekibunStartValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // 区間積分取込範囲終了値（センサ単位）【速度】[mm/sec ｜ g]
-                    this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].SectionSekibunEndValue =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].SectionSekibunEndValue =
                         this.unitConv.ConvertUnit(
-                       integratedCovKey, this.AlarmSettingEdit[(int)Define.SensorIdx.MODULE3, sensorIdx].SectionSekibunEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
+                       integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].SectionSekibunEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // Only the edit copies are changed here, so the settings stored in
                     // MVS08SettingEdit and AlarmSettingEdit stay in sync for this sensor.
                     break;

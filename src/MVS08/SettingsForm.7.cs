@@ -49,7 +49,7 @@ namespace MVS08
                     case 5:
                     case 6:
                     case 7:
-                        Sensor_Group = (int)Define.SensorIdx.MODULE1;
+                        Sensor_Group = Define.SensorIdx.MODULE1;
                         Sensor_Idx = Selected_CH;
                         // The channel must belong to the module being edited. Otherwise the user
                         // is told which channel range this module covers and the check fails.
@@ -63,7 +63,7 @@ namespace MVS08
                     case 13:
                     case 14:
                     case 15:
-                        Sensor_Group = (int)Define.SensorIdx.MODULE2;
+                        Sensor_Group = Define.SensorIdx.MODULE2;
                         Sensor_Idx = Selected_CH - 8;
                         if (SelectModuleIdx != 1) Not_Select = true;
                         break;
@@ -75,7 +75,7 @@ namespace MVS08
                     case 21:
                     case 22:
                     case 23:
-                        Sensor_Group = (int)Define.SensorIdx.MODULE3;
+                        Sensor_Group = Define.SensorIdx.MODULE3;
                         Sensor_Idx = Selected_CH - 16;
                         if (SelectModuleIdx != 2) Not_Select = true;
                         break;
@@ -1025,10 +1025,10 @@ namespace MVS08
             // module.
             if (OutSignal1Idx == 4)
             {
-                if (SelectModuleIdx == (int)Define.SensorIdx.MODULE1)
+                if (SelectModuleIdx == Define.SensorIdx.MODULE1)
                 {
                     ComboBoxEnable(OutputHighLowSetComboBox, false);
-                }//-if (SelectModuleIdx == (int)Define.SensorIdx.MODULE1)
+                }//-if (SelectModuleIdx == Define.SensorIdx.MODULE1)
             }//-if (OutSignal1Idx == 4)
 
             
