@@ -31,89 +31,89 @@ namespace MVS08
 			// each pair needs its own case.
 			switch (ModuleIdx)
 			{
-				case (int)Define.SensorIdx.MODULE1:
+				case Define.SensorIdx.MODULE1:
 					switch (SensorIdx)
 					{
-						case (int)Define.SensorIdx.SENSOR1:
+						case Define.SensorIdx.SENSOR1:
 							ret = MVS08SettingEdit.M1Sensor1Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR2:
+						case Define.SensorIdx.SENSOR2:
 							ret = MVS08SettingEdit.M1Sensor2Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR3:
+						case Define.SensorIdx.SENSOR3:
 							ret = MVS08SettingEdit.M1Sensor3Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR4:
+						case Define.SensorIdx.SENSOR4:
 							ret = MVS08SettingEdit.M1Sensor4Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR5:
+						case Define.SensorIdx.SENSOR5:
 							ret = MVS08SettingEdit.M1Sensor5Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR6:
+						case Define.SensorIdx.SENSOR6:
 							ret = MVS08SettingEdit.M1Sensor6Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR7:
+						case Define.SensorIdx.SENSOR7:
 							ret = MVS08SettingEdit.M1Sensor7Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR8:
+						case Define.SensorIdx.SENSOR8:
 							ret = MVS08SettingEdit.M1Sensor8Name;
 							break;
 					}
 					break;
-				case (int)Define.SensorIdx.MODULE2:
+				case Define.SensorIdx.MODULE2:
 					switch (SensorIdx)
 					{
-						case (int)Define.SensorIdx.SENSOR1:
+						case Define.SensorIdx.SENSOR1:
 							ret = MVS08SettingEdit.M2Sensor1Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR2:
+						case Define.SensorIdx.SENSOR2:
 							ret = MVS08SettingEdit.M2Sensor2Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR3:
+						case Define.SensorIdx.SENSOR3:
 							ret = MVS08SettingEdit.M2Sensor3Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR4:
+						case Define.SensorIdx.SENSOR4:
 							ret = MVS08SettingEdit.M2Sensor4Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR5:
+						case Define.SensorIdx.SENSOR5:
 							ret = MVS08SettingEdit.M2Sensor5Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR6:
+						case Define.SensorIdx.SENSOR6:
 							ret = MVS08SettingEdit.M2Sensor6Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR7:
+						case Define.SensorIdx.SENSOR7:
 							ret = MVS08SettingEdit.M2Sensor7Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR8:
+						case Define.SensorIdx.SENSOR8:
 							ret = MVS08SettingEdit.M2Sensor8Name;
 							break;
 					}
 					break;
-				case (int)Define.SensorIdx.MODULE3:
+				case Define.SensorIdx.MODULE3:
 					switch (SensorIdx)
 					{
-						case (int)Define.SensorIdx.SENSOR1:
+						case Define.SensorIdx.SENSOR1:
 							ret = MVS08SettingEdit.M3Sensor1Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR2:
+						case Define.SensorIdx.SENSOR2:
 							ret = MVS08SettingEdit.M3Sensor2Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR3:
+						case Define.SensorIdx.SENSOR3:
 							ret = MVS08SettingEdit.M3Sensor3Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR4:
+						case Define.SensorIdx.SENSOR4:
 							ret = MVS08SettingEdit.M3Sensor4Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR5:
+						case Define.SensorIdx.SENSOR5:
 							ret = MVS08SettingEdit.M3Sensor5Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR6:
+						case Define.SensorIdx.SENSOR6:
 							ret = MVS08SettingEdit.M3Sensor6Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR7:
+						case Define.SensorIdx.SENSOR7:
 							ret = MVS08SettingEdit.M3Sensor7Name;
 							break;
-						case (int)Define.SensorIdx.SENSOR8:
+						case Define.SensorIdx.SENSOR8:
 							ret = MVS08SettingEdit.M3Sensor8Name;
 							break;
 					}
@@ -167,92 +167,92 @@ namespace MVS08
 
 			switch (SelectModuleIdx)
 			{
-				case (int)Define.SensorIdx.MODULE1:
+				case Define.SensorIdx.MODULE1:
 					switch (SelectSensorIdx)
 					{
-						case (int)Define.SensorIdx.SENSOR1:
+						case Define.SensorIdx.SENSOR1:
 							// Each module keeps one use-flag word with one bit per sensor. Sensor
 							// n uses bit 1 << (n - 1); for example, Sensor5 checks mask 16 and
 							// Sensor8 checks mask 128.
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M1SensorUse, 1);
 							break;
-						case (int)Define.SensorIdx.SENSOR2:
+						case Define.SensorIdx.SENSOR2:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M1SensorUse, 2);
 							break;
-						case (int)Define.SensorIdx.SENSOR3:
+						case Define.SensorIdx.SENSOR3:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M1SensorUse, 4);
 							break;
-						case (int)Define.SensorIdx.SENSOR4:
+						case Define.SensorIdx.SENSOR4:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M1SensorUse, 8);
 							break;
-						case (int)Define.SensorIdx.SENSOR5:
+						case Define.SensorIdx.SENSOR5:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M1SensorUse, 16);
 							break;
-						case (int)Define.SensorIdx.SENSOR6:
+						case Define.SensorIdx.SENSOR6:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M1SensorUse, 32);
 							break;
-						case (int)Define.SensorIdx.SENSOR7:
+						case Define.SensorIdx.SENSOR7:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M1SensorUse, 64);
 							break;
-						case (int)Define.SensorIdx.SENSOR8:
+						case Define.SensorIdx.SENSOR8:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M1SensorUse, 128);
 							break;
 					}
 					break;
-				case (int)Define.SensorIdx.MODULE2:
+				case Define.SensorIdx.MODULE2:
 					switch (SelectSensorIdx)
 					{
-						case (int)Define.SensorIdx.SENSOR1:
+						case Define.SensorIdx.SENSOR1:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M2SensorUse, 1);
 							break;
-						case (int)Define.SensorIdx.SENSOR2:
+						case Define.SensorIdx.SENSOR2:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M2SensorUse, 2);
 							break;
-						case (int)Define.SensorIdx.SENSOR3:
+						case Define.SensorIdx.SENSOR3:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M2SensorUse, 4);
 							break;
-						case (int)Define.SensorIdx.SENSOR4:
+						case Define.SensorIdx.SENSOR4:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M2SensorUse, 8);
 							break;
-						case (int)Define.SensorIdx.SENSOR5:
+						case Define.SensorIdx.SENSOR5:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M2SensorUse, 16);
 							break;
-						case (int)Define.SensorIdx.SENSOR6:
+						case Define.SensorIdx.SENSOR6:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M2SensorUse, 32);
 							break;
-						case (int)Define.SensorIdx.SENSOR7:
+						case Define.SensorIdx.SENSOR7:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M2SensorUse, 64);
 							break;
-						case (int)Define.SensorIdx.SENSOR8:
+						case Define.SensorIdx.SENSOR8:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M2SensorUse, 128);
 							break;
 					}
 					break;
-				case (int)Define.SensorIdx.MODULE3:
+				case Define.SensorIdx.MODULE3:
 					switch (SelectSensorIdx)
 					{
-						case (int)Define.SensorIdx.SENSOR1:
+						case Define.SensorIdx.SENSOR1:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M3SensorUse, 1);
 							break;
-						case (int)Define.SensorIdx.SENSOR2:
+						case Define.SensorIdx.SENSOR2:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M3SensorUse, 2);
 							break;
-						case (int)Define.SensorIdx.SENSOR3:
+						case Define.SensorIdx.SENSOR3:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M3SensorUse, 4);
 							break;
-						case (int)Define.SensorIdx.SENSOR4:
+						case Define.SensorIdx.SENSOR4:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M3SensorUse, 8);
 							break;
-						case (int)Define.SensorIdx.SENSOR5:
+						case Define.SensorIdx.SENSOR5:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M3SensorUse, 16);
 							break;
-						case (int)Define.SensorIdx.SENSOR6:
+						case Define.SensorIdx.SENSOR6:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M3SensorUse, 32);
 							break;
-						case (int)Define.SensorIdx.SENSOR7:
+						case Define.SensorIdx.SENSOR7:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M3SensorUse, 64);
 							break;
-						case (int)Define.SensorIdx.SENSOR8:
+						case Define.SensorIdx.SENSOR8:
 							ret = DataGetSet.GET.FlgOnOff(MVS08SettingEdit.M3SensorUse, 128);
 							break;
 					}
@@ -274,7 +274,7 @@ namespace MVS08
 
 			switch (SelectModuleIdx)
 			{
-				case (int)Define.SensorIdx.MODULE1:
+				case Define.SensorIdx.MODULE1:
 					// The sensitivity type is stored zero-based and shown one-based. For example,
 					// type 0 with sensitivity 10 gives "1" + "10" = "110", followed by the symbol
 					// text.
@@ -284,12 +284,12 @@ namespace MVS08
 					// nothing to the text because of the ?. operator.
 					ret += this.SensorSensitivitySymbolList[MVS08SettingEdit.M1SensorSymbol[SelectRow]]?.ToString();
 					break;
-				case (int)Define.SensorIdx.MODULE2:
+				case Define.SensorIdx.MODULE2:
 					ret = (MVS08SettingEdit.M2SensorSensitivityType[SelectSensorIdx] + 1).ToString();
 					ret += MVS08SettingEdit.M2SensorSensitivity[SelectSensorIdx].ToString();
 					ret += this.SensorSensitivitySymbolList[MVS08SettingEdit.M2SensorSymbol[SelectRow]]?.ToString();
 					break;
-				case (int)Define.SensorIdx.MODULE3:
+				case Define.SensorIdx.MODULE3:
 					ret = (MVS08SettingEdit.M3SensorSensitivityType[SelectSensorIdx] + 1).ToString();
 					ret += MVS08SettingEdit.M3SensorSensitivity[SelectSensorIdx].ToString();
 					ret += this.SensorSensitivitySymbolList[MVS08SettingEdit.M3SensorSymbol[SelectRow]]?.ToString();
