@@ -25,17 +25,17 @@ namespace MVS08.Tests
         {
             // Shift-JIS text in a field: the checksum is over the encoded bytes.
             string frame = FrameText("E,7D0,3,1,計測ユニット,FF,1,0,0,0,0,0,Settings01          ,2,4,0,0,0,0,0");
-            int flg = 0;
+            int inFrame = 0;
             string part = "";
             List<string> data = new List<string>();
             List<string> cmd = new List<string>();
             List<int> mod = new List<int>();
 
-            int first = SocketRcv.ReadDataProc(2, ref flg, ref part, frame.Substring(0, 20), ref data, ref cmd, ref mod);
+            int first = SocketRcv.ReadDataProc(2, ref inFrame, ref part, frame.Substring(0, 20), ref data, ref cmd, ref mod);
             Assert.Equal(0, first);
             Assert.Empty(data);
 
-            int second = SocketRcv.ReadDataProc(2, ref flg, ref part, frame.Substring(20), ref data, ref cmd, ref mod);
+            int second = SocketRcv.ReadDataProc(2, ref inFrame, ref part, frame.Substring(20), ref data, ref cmd, ref mod);
             Assert.Equal(1, second);
             Assert.Equal(new[] { frame }, data);
             Assert.Equal(new[] { "E" }, cmd);
@@ -48,13 +48,13 @@ namespace MVS08.Tests
         {
             string good = FrameText("P,1");                       // STX,P,1,05,ETX
             string bad = good.Replace(",05,", ",06,");
-            int flg = 0;
+            int inFrame = 0;
             string part = "";
             List<string> data = new List<string>();
             List<string> cmd = new List<string>();
             List<int> mod = new List<int>();
 
-            int n = SocketRcv.ReadDataProc(1, ref flg, ref part, bad + good, ref data, ref cmd, ref mod);
+            int n = SocketRcv.ReadDataProc(1, ref inFrame, ref part, bad + good, ref data, ref cmd, ref mod);
 
             Assert.Equal(1, n);
             Assert.Equal(new[] { good }, data);
