@@ -65,28 +65,28 @@ namespace MVS08
             switch (Properties.Settings.Default.LanguageSelectIdx)
             {
                 //英語
-                case 1:
+                case Define.LangIdx.ENG:
                     this.Text = LangText.FreeDiskSpaceSettingsEng.FreeDiskSpaceSettings;
                     LowFreeDiskSpaceLabel.Text = LangText.FreeDiskSpaceSettingsEng.LowFreeDiskSpaceThreshold;
                     SaveStopLabel.Text = LangText.FreeDiskSpaceSettingsEng.SaveStopThreshold;
                     Cancel_DiskSpaceBtn.Text = LangText.GeneralTextEng.Cancel;
                     break;
                 //繁体語
-                case 3:
+                case Define.LangIdx.CHN1:
                     this.Text = LangText.FreeDiskSpaceSettingsChn1.FreeDiskSpaceSettings;
                     LowFreeDiskSpaceLabel.Text = LangText.FreeDiskSpaceSettingsChn1.LowFreeDiskSpaceThreshold;
                     SaveStopLabel.Text = LangText.FreeDiskSpaceSettingsChn1.SaveStopThreshold;
                     Cancel_DiskSpaceBtn.Text = LangText.GeneralTextChn1.Cancel;
                     break;
                 //簡体語
-                case 4:
+                case Define.LangIdx.CHN2:
                     this.Text = LangText.FreeDiskSpaceSettingsChn2.FreeDiskSpaceSettings;
                     LowFreeDiskSpaceLabel.Text = LangText.FreeDiskSpaceSettingsChn2.LowFreeDiskSpaceThreshold;
                     SaveStopLabel.Text = LangText.FreeDiskSpaceSettingsChn2.SaveStopThreshold;
                     Cancel_DiskSpaceBtn.Text = LangText.GeneralTextChn2.Cancel;
                     break;
                 //韓国語
-                case 5:
+                case Define.LangIdx.KOR:
                     this.Text = LangText.FreeDiskSpaceSettingsKor.FreeDiskSpaceSettings;
                     LowFreeDiskSpaceLabel.Text = LangText.FreeDiskSpaceSettingsKor.LowFreeDiskSpaceThreshold;
                     SaveStopLabel.Text = LangText.FreeDiskSpaceSettingsKor.SaveStopThreshold;

@@ -128,7 +128,7 @@ namespace MVS08
             switch (Properties.Settings.Default.LanguageSelectIdx)
             {
                 //英語
-                case 1:
+                case Define.LangIdx.ENG:
                     this.Text = DisplaySettingsClass.DispSetFormTextEng.FormTextName;
                     PressureGpBox.Text = DisplaySettingsClass.DispSetFormTextEng.LabelTextPressureDisp;
                     TempGpBox.Text = DisplaySettingsClass.DispSetFormTextEng.LabelTextTempDisp;
@@ -157,7 +157,7 @@ namespace MVS08
                     Cancel_DispSetBtn.Text = DisplaySettingsClass.DispSetFormTextEng.ButtonTextCancel_DispSet;
                     break;
                 //繁体語
-                case 3:
+                case Define.LangIdx.CHN1:
                     this.Text = DisplaySettingsClass.DispSetFormTextChn1.FormTextName;
                     PressureGpBox.Text = DisplaySettingsClass.DispSetFormTextChn1.LabelTextPressureDisp;
                     TempGpBox.Text = DisplaySettingsClass.DispSetFormTextChn1.LabelTextTempDisp;
@@ -186,7 +186,7 @@ namespace MVS08
                     Cancel_DispSetBtn.Text = DisplaySettingsClass.DispSetFormTextChn1.ButtonTextCancel_DispSet;
                     break;
                 //簡体語
-                case 4:
+                case Define.LangIdx.CHN2:
                     this.Text = DisplaySettingsClass.DispSetFormTextChn2.FormTextName;
                     PressureGpBox.Text = DisplaySettingsClass.DispSetFormTextChn2.LabelTextPressureDisp;
                     TempGpBox.Text = DisplaySettingsClass.DispSetFormTextChn2.LabelTextTempDisp;
@@ -215,7 +215,7 @@ namespace MVS08
                     Cancel_DispSetBtn.Text = DisplaySettingsClass.DispSetFormTextChn2.ButtonTextCancel_DispSet;
                     break;
                 //韓国語
-                case 5:
+                case Define.LangIdx.KOR:
                     this.Text = DisplaySettingsClass.DispSetFormTextKor.FormTextName;
                     PressureGpBox.Text = DisplaySettingsClass.DispSetFormTextKor.LabelTextPressureDisp;
                     TempGpBox.Text = DisplaySettingsClass.DispSetFormTextKor.LabelTextTempDisp;

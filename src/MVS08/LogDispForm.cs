@@ -31,10 +31,10 @@ namespace MVS08
         {
             switch (Properties.Settings.Default.LanguageSelectIdx)
             {
-                case 1: this.Text = AdminFormClass.AdminFormTextEng.ChkBoxTextLog; break;
-                case 3: this.Text = AdminFormClass.AdminFormTextChn1.ChkBoxTextLog; break;
-                case 4: this.Text = AdminFormClass.AdminFormTextChn2.ChkBoxTextLog; break;
-                case 5: this.Text = AdminFormClass.AdminFormTextKor.ChkBoxTextLog; break;
+                case Define.LangIdx.ENG: this.Text = AdminFormClass.AdminFormTextEng.ChkBoxTextLog; break;
+                case Define.LangIdx.CHN1: this.Text = AdminFormClass.AdminFormTextChn1.ChkBoxTextLog; break;
+                case Define.LangIdx.CHN2: this.Text = AdminFormClass.AdminFormTextChn2.ChkBoxTextLog; break;
+                case Define.LangIdx.KOR: this.Text = AdminFormClass.AdminFormTextKor.ChkBoxTextLog; break;
                 default: this.Text = AdminFormClass.AdminFormTextJpn.ChkBoxTextLog; break;
             }
         }
