@@ -239,7 +239,7 @@ namespace MVS08
             {
                 foreach (Screen scr in Screen.AllScreens)
                 {
-                    if (scr.WorkingArea.Contains(x + 50, y + 50))
+                    if (scr.WorkingArea.Contains(x + Define.DisplayLocation.Margin, y + Define.DisplayLocation.Margin))
                     {
                         Location = new Point(x, y);
                         return;
