@@ -105,7 +105,7 @@ namespace MVS08
             {
                 if (ChChkBox[i].Checked)
                 {
-                    VariableData.ChReflectFormData.ChkCh[i] = (int)Define.CheckEditKind.KIND_CHECK_ON;
+                    VariableData.ChReflectFormData.ChkCh[i] = Define.CheckEditKind.KIND_CHECK_ON;
                     ChExist = true;
                 }
                 else
