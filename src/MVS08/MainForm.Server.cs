@@ -140,7 +140,7 @@ namespace MVS08
         public bool GetModuleNo(int Handle, out int ModuleNo)
         {
             ModuleNo = 0;
-            if (Handle == -1)
+            if (Handle == Define.AppSetDefine.NOT_HANDLE)
             {
                 return false;
             }
@@ -173,7 +173,7 @@ namespace MVS08
                 case 3:
                     return VariableData.SocketData.ClientHandle_M3;
             }
-            return -1;
+            return Define.AppSetDefine.NOT_HANDLE;
         }
 
         /// <summary>
