@@ -86,15 +86,15 @@ namespace MVS08
             {
                 case 1:
                     //1:計測開始済み、データ未受信
-                    if (VariableData.MVS08Data.MeasureCommStatusM1 != 1) return;
+                    if (VariableData.MVS08Data.MeasureCommStatusM1 != Define.CommStatus.MEASURE_RCV_START) return;
                     VariableData.MVS08Data.MeasureTimeMsecCntM1 = 0;
                     break;
                 case 2:
-                    if (VariableData.MVS08Data.MeasureCommStatusM2 != 1) return;
+                    if (VariableData.MVS08Data.MeasureCommStatusM2 != Define.CommStatus.MEASURE_RCV_START) return;
                     VariableData.MVS08Data.MeasureTimeMsecCntM2 = 0;
                     break;
                 case 3:
-                    if (VariableData.MVS08Data.MeasureCommStatusM3 != 1) return;
+                    if (VariableData.MVS08Data.MeasureCommStatusM3 != Define.CommStatus.MEASURE_RCV_START) return;
                     VariableData.MVS08Data.MeasureTimeMsecCntM3 = 0;
                     break;
                 default:
