@@ -141,8 +141,8 @@ namespace MVS08
             //全波形ファイル（結果ログと同じく、データ保存入力がONの時）
             if (VariableData.MVS08Data.InSignalDataStorageFlg)
             {
-                string FileName = DataGetSet.GET.MeasureFileName(ModuleName, 1, ShotNo);
-                SensorDataCsvWrite(SensorData, FileName, ModuleNo, 1);      //計測データcsvファイル書き込み
+                string FileName = DataGetSet.GET.MeasureFileName(ModuleName, Define.FileType.ALL, ShotNo);
+                SensorDataCsvWrite(SensorData, FileName, ModuleNo, Define.FileType.ALL);      //計測データcsvファイル書き込み
             }
 
             //重ね描き　OverWriteCnt 本を順に使い、一巡したら次のショットの開始時に古い線を消す
@@ -200,10 +200,10 @@ namespace MVS08
             //管理者設定
             switch (FileKind)
             {
-                case 1:
+                case Define.FileType.ALL:
                     if (!Properties.Settings.Default.AllWaveFileSave) return;
                     break;
-                case 2:
+                case Define.FileType.ALM:
                     if (!Properties.Settings.Default.AlarmFileSave) return;
                     break;
                 default:
