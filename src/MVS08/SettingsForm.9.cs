@@ -422,16 +422,16 @@ namespace MVS08
                                                            Calculate.Class.Conversion.MsecToSec(MVS08SettingEdit.MeasureTimeSpanMsec));
             double Min;
             double Max;
-            double UnitMaxMin;
-            double UnitMinMax;
+            double UnitZoomMin;
+            double UnitZoomMax;
 
-            // Only Min and Max are used for the axis. UnitMaxMin and UnitMinMax are read but not
+            // Only Min and Max are used for the axis. UnitZoomMin and UnitZoomMax are read but not
             // used here.
             DataGetSet.GET.UnitMinMax(UnitDefIdx,
                                       out Min,
                                       out Max,
-                                      out UnitMaxMin,
-                                      out UnitMinMax);
+                                      out UnitZoomMin,
+                                      out UnitZoomMax);
 
             yAxis.Range = new NationalInstruments.UI.Range(Min, Max);
         }
