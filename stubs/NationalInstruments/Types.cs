@@ -23,7 +23,7 @@ namespace NationalInstruments.UI.XyGraphActions
 
 namespace NationalInstruments.UI
 {
-    // Values written as integer casts in MainForm.20.cs match the named values in MainForm.16.cs.
+    // Values written as integer casts in MainForm.Designer.Part6.cs match the named values in MainForm.Designer.Part1.cs.
     public enum AxisMode { Fixed = 3 }
     public enum PointStyle { Plus }
     public enum CursorSnapMode { Floating = 0, SnapToPlotXValues = 1 }
