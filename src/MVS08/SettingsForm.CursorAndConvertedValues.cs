@@ -241,9 +241,9 @@ namespace MVS08
                        this.unitConv.ConvertUnit(
                        integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].SekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // 立ち上がりスパン（開始）【ｍｓ】[mm/spn]
-                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].TukidasiMonitorStartTime =
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].TukidasiMonitorStartValue =
                         this.unitConv.ConvertUnit(
-                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].TukidasiMonitorStartTime, 0);
+                        convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].TukidasiMonitorStartValue, 0);
                     // 立ち上がりスパン（終了）【ｍｓ】[mm/spn]
                     this.AlarmSettingEdit[Define.SensorIdx.MODULE1, sensorIdx].TukidasiMonitorEndValue =
                         this.unitConv.ConvertUnit(
@@ -351,8 +351,8 @@ namespace MVS08
                        this.unitConv.ConvertUnit(
                        integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].SekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // 立ち上がりスパン（開始）【ｍｓ】[mm/spn]
-                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorStartTime =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorStartTime, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorStartValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorStartValue, 0);
                     // 立ち上がりスパン（終了）【ｍｓ】[mm/spn]
                     this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorEndValue =
                         this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE2, sensorIdx].TukidasiMonitorEndValue, 0);
@@ -451,8 +451,8 @@ namespace MVS08
                        this.unitConv.ConvertUnit(
                        integratedCovKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].SekibunValueMonitorEndValue, this.MVS08SettingEdit.MeasureTimeSpanMsec / 1000.0);
                     // 立ち上がりスパン（開始）【ｍｓ】[mm/spn]
-                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorStartTime =
-                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorStartTime, 0);
+                    this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorStartValue =
+                        this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorStartValue, 0);
                     // 立ち上がりスパン（終了）【ｍｓ】[mm/spn]
                     this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorEndValue =
                         this.unitConv.ConvertUnit(convKey, this.AlarmSettingEdit[Define.SensorIdx.MODULE3, sensorIdx].TukidasiMonitorEndValue, 0);

@@ -11,7 +11,8 @@ namespace MVS08.Tests
 {
     /// <summary>
     /// The settings screen: its checks on the I/O tab and before saving, run on a SettingsForm whose
-    /// constructor was not run (no window is made), the reflect button, and the setting file it saves.
+    /// constructor was not run (no window is made), the reflect button, the setting file it saves, and
+    /// its unit change.
     /// </summary>
     public class SettingsFormTests : IDisposable
     {
@@ -297,6 +298,29 @@ namespace MVS08.Tests
                 System.Threading.Thread.CurrentThread.CurrentCulture = culture;
                 System.IO.File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void ChangingATemperatureUnitKeepsSubZeroValuesAndLeavesTheTimes()
+        {
+            SettingsForm form = NewForm(0);
+            SettingData edit = new SettingData();
+            SET.SettingDataInitSet(ref edit);
+            edit.M1LowerLimitMpa[0] = 14; // °F
+            AlarmSettingData[,] alarm = new AlarmSettingData[3, 8];
+            alarm[0, 0].TukidasiMonitorStartTime = 0.5; // s
+            alarm[0, 0].TukidasiMonitorStartValue = 14;
+            Set(form, "MVS08SettingEdit", edit);
+            Set(form, "AlarmSettingEdit", alarm);
+            Set(form, "unitConv", new MVS08.Class.UnitConversion());
+
+            UI.Call(form, "setConvertedValue", 0, 0, 1, 0,
+                MVS08.Class.UnitConversion.ConversionKey.FToC, MVS08.Class.UnitConversion.ConversionKey.FToCAsIntegrated);
+
+            Assert.Equal(-10, edit.M1LowerLimitMpa[0]);
+            // the eject monitor's start value changes unit, its start time does not
+            Assert.Equal(-10, alarm[0, 0].TukidasiMonitorStartValue);
+            Assert.Equal(0.5, alarm[0, 0].TukidasiMonitorStartTime);
         }
     }
 }

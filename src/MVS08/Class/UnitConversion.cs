@@ -369,7 +369,7 @@ namespace MVS08.Class
 
         /// <summary>
         /// timeSpan is only read by the AsIntegrated keys. Every result is rounded to three
-        /// decimals and clamped to zero or above before being returned as a double.
+        /// decimals before being returned as a double, keeping its sign (14 F is -10 C).
         /// </summary>
         public double ConvertUnit(ConversionKey key, double valueBeforeConversion, double timeSpan = 0)
         {
@@ -445,14 +445,6 @@ namespace MVS08.Class
                 // giving 100.
                 case ConversionKey.KToCAsIntegrated: convertedValue = Math.Round((((decimal)valueBeforeConversion / (decimal)timeSpan - 273.15M)) * (decimal)timeSpan, 3); break;
                 case ConversionKey.KToFAsIntegrated: convertedValue = Math.Round((((decimal)valueBeforeConversion / (decimal)timeSpan - 273.15M) * 9.0m / 5.0m + 32.0m) * (decimal)timeSpan, 3); break;
-            }
-
-            // Any negative result is clamped to zero. For example, -40 C to F returns 0 rather
-            // than -40, and 0 K to C returns 0 rather than -273.15. Callers receive 0 for every
-            // reading that converts below zero.
-            if(convertedValue < 0.000M)
-            {
-                convertedValue = 0.0M;
             }
 
             return (double)convertedValue;
