@@ -12,7 +12,7 @@ namespace MVS08.Tests
     /// <summary>
     /// The settings screen: its checks on the I/O tab and before saving, run on a SettingsForm whose
     /// constructor was not run (no window is made), the reflect button, the setting file it saves, and
-    /// its unit change.
+    /// its unit change with the unit history export.
     /// </summary>
     public class SettingsFormTests : IDisposable
     {
@@ -321,6 +321,33 @@ namespace MVS08.Tests
             // the eject monitor's start value changes unit, its start time does not
             Assert.Equal(-10, alarm[0, 0].TukidasiMonitorStartValue);
             Assert.Equal(0.5, alarm[0, 0].TukidasiMonitorStartTime);
+        }
+
+        [Fact]
+        public void AUnitHistoryThatCouldNotBeWrittenIsWrittenByTheNextExport()
+        {
+            object history = Activator.CreateInstance(typeof(SettingsForm).Assembly.GetType("MVS08.Class.Data.Unit.OutputCsvOfUnitConversionValue"), true);
+            SettingData setting = new SettingData();
+            SET.SettingDataInitSet(ref setting);
+            setting.M1UpperLimitMpa[0] = 15;
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            string missing = System.IO.Path.Combine(folder, "missing");
+            System.IO.Directory.CreateDirectory(folder);
+            using (Form parent = new Form())
+            {
+                try
+                {
+                    UI.Call(history, "UnitChangeHistoryAdd", parent, 0, 0, "bar", setting, new AlarmSettingData[3, 8], 0, 0);
+                    UI.Call(history, "OutputCsv", parent, missing + "/M1.csv", missing + "/M2.csv", missing + "/M3.csv", 0, 0);
+                    UI.Call(history, "OutputCsv", parent, folder + "/M1.csv", folder + "/M2.csv", folder + "/M3.csv", 0, 0);
+
+                    Assert.Equal("上限値,15bar", System.IO.File.ReadAllLines(folder + "/M1.csv", System.Text.Encoding.GetEncoding("shift-jis"))[0]);
+                }
+                finally
+                {
+                    System.IO.Directory.Delete(folder, true);
+                }
+            }
         }
     }
 }

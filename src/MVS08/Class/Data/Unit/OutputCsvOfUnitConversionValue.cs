@@ -14,7 +14,8 @@ namespace MVS08.Class.Data.Unit
     /// <summary>
     /// Collects, per module, a running row of display-unit values for 23 alarm and limit settings.
     /// Every call to UnitChangeHistoryAdd adds one column to all 23 rows of one module, and
-    /// OutputCsv appends those rows to one file per module, then clears them back to labels only.
+    /// OutputCsv appends those rows to one file per module, then clears them back to labels only
+    /// once all three files are written.
     /// </summary>
     internal class OutputCsvOfUnitConversionValue
     {
@@ -116,8 +117,8 @@ namespace MVS08.Class.Data.Unit
         public OutputCsvOfUnitConversionValue()
         {
             // The field initializers already build the same arrays; this call keeps the starting
-            // state identical to the state after every export, because OutputCsv calls the same
-            // method.
+            // state identical to the state after every written export, because OutputCsv calls the
+            // same method.
             initializeUnitChangeHistoryList();
         }
 
@@ -659,32 +660,31 @@ namespace MVS08.Class.Data.Unit
                 // receives both blocks of rows, one after the other.
                 CsvFile.OutPutCSVFileAppendAllLines(module2FileName, module2UnitChangeHistoryList, Encoding.GetEncoding("shift-jis"));
                 CsvFile.OutPutCSVFileAppendAllLines(module3FileName, module3UnitChangeHistoryList, Encoding.GetEncoding("shift-jis"));
+
+                /* 単位値履歴リストを初期化 */
+                initializeUnitChangeHistoryList();
             }
             catch (System.Exception errStr)
             {
                 // A failure in any of the three appends replaces the success text with the
                 // exception message, so the user sees only the first error. Files already appended
-                // before the failure keep their new rows, and the later files are not written at
-                // all.
+                // before the failure keep their new rows, which the next export appends again, and
+                // the later files are not written at all.
                 resultMessage = errStr.Message;
             }
             finally
             {
                 // This block runs whether the appends succeeded or threw, so a message is always
-                // shown and the history is always reset. A failed export therefore still discards
-                // the collected values; they cannot be retried from this instance.
+                // shown. The history is reset only after all three appends succeeded, so a failed
+                // export keeps the collected values for the next one.
                 displaySetting = new DisplayDialogSettings();
                 displaySetting.Location = new Point(locationX, locationY);
                 displaySetting.Message = resultMessage;
                 displaySetting.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
                 displaySetting.DisplayTime = 1000;
                 messageForm = new AutoCloseMessageForm(displaySetting);
-                // The result dialog is modeless, so OutputCsv returns without waiting for it, and
-                // the history reset below runs while the message is still showing.
+                // The result dialog is modeless, so OutputCsv returns without waiting for it.
                 messageForm.Show(parent);
-
-                /* 単位値履歴リストを初期化 */
-                initializeUnitChangeHistoryList();
             }
         }
 
