@@ -40,12 +40,12 @@ namespace Calculate.Class
         }
 
         /// <summary>
-        /// No flooring is applied, so the expression reduces to dValue + Unit - 1. For example, 5
-        /// with Unit 2 gives 6.
+        /// Rounds a whole number up to a multiple of Unit. For example, 5 with Unit 2 gives 6, and 4
+        /// gives 4.
         /// </summary>
         public static double UnitRound(double dValue,double Unit)
         {
-            double Ret = ((dValue + Unit -1) / Unit) * Unit;
+            double Ret = System.Math.Floor((dValue + Unit -1) / Unit) * Unit;
 
             return Ret;
             
