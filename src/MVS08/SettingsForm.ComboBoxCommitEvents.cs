@@ -577,17 +577,17 @@ namespace MVS08
      SensorWidthNumericUpDown.Enabled  = true;
      SensorAreaNumericUpDown.Enabled   = true;
 
-     // All size fields are enabled first, and then the chosen shape disables the rest. Rectangle
-     // leaves only the diameter field, circle leaves height and width, and area leaves only the
-     // area field.
+     // All size fields are enabled first, and then the chosen shape disables the rest. Round
+     // leaves only the diameter field, rectangle leaves height and width, and area leaves only the
+     // area field (the order of ComBoxListShape).
      switch(recve_shape)
      {
-      case 0: // 矩形
+      case 0: // 丸
        SensorWidthNumericUpDown.Enabled   = false;
        SensorHeightNumericUpDown.Enabled  = false;
        SensorAreaNumericUpDown.Enabled    = false;
        break;
-      case 1: // 円形
+      case 1: // 角
        DiameterNumericUpDown.Enabled  = false;
        SensorAreaNumericUpDown.Enabled   = false;
        break;
@@ -638,12 +638,12 @@ namespace MVS08
 
       switch(recve_shape)
       {
-       case 0: // 矩形
+       case 0: // 丸
         SensorWidthNumericUpDown.Enabled  = false;
         SensorHeightNumericUpDown.Enabled = false;
         SensorAreaNumericUpDown.Enabled   = false;
         break;
-       case 1: // 円形
+       case 1: // 角
         DiameterNumericUpDown.Enabled  = false;
         SensorAreaNumericUpDown.Enabled = false;
         break;
